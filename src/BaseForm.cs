@@ -10,6 +10,46 @@ namespace BgTracker.NET
 
     public partial class BaseForm : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Each field holds the latest value of one control, copied in by that control's change
+        /// handler and read back when the matching Save, Insert or Submit button is clicked.
+        /// </summary>
+        string highBG, LowBG, HighSystolic, LowSystolic, HighDiastolic, LowDiastolic, Measurement, Insulins, FoodMethods;
+        string pname, paddress, pcity, pstate, pmeds, pnotes;
+        string dname, daddress, dcity, dstate, dnotes;
+        string ename, eaddress, ecity, estate, enotes;
+        string BGDateIns, BGTimeIns, BGReadingIns, BGEventIns, BGIns1Ins, BGUnits1Ins, BGIns2Ins, BGUnits2Ins, BGIns3Ins, BGUnits3Ins, BGIns4Ins, BGUnits4Ins, BGNotesIns;
+        string BGDateEdit, BGTimeEdit, BGReadingEdit, BGEventEdit, BGIns1Edit, BGUnits1Edit, BGIns2Edit, BGUnits2Edit, BGIns3Edit, BGUnits3Edit, BGIns4Edit, BGUnits4Edit, BGNotesEdit;
+        string BPDateIns, BPTimeIns, BPSysIns, BPDiaIns, BPNotesIns;
+        string BPDateEdit, BPTimeEdit, BPSysEdit, BPDiaEdit, BPNotesEdit;
+        string FoodDateIns, FoodTimeIns, FoodMealIns, FoodBrExIns, FoodMeatExIns, FoodVegExIns, FoodFruitExIns, FoodMilkExIns, FoodFatExIns, FoodCaloriesIns, FoodProteinIns, FoodCarbsIns, FoodFatIns, FoodNotesIns;
+        string FoodDateEdit, FoodTimeEdit, FoodMealEdit, FoodBrExEdit, FoodMeatExEdit, FoodVegExEdit, FoodFruitExEdit, FoodMilkExEdit, FoodFatExEdit, FoodCaloriesEdit, FoodProteinEdit, FoodCarbsEdit, FoodFatEdit, FoodNotesEdit;
+        string IPDateIns, IPTimeIns, IPReadIns, IPEventIns, IPBasalIns, IPCarbsIns, IPMealBolusIns, IPHiBgIns, IPNotesIns;
+        string IPDateEdit, IPTimeEdit, IPReadEdit, IPEventEdit, IPBasalEdit, IPCarbsEdit, IPMealBolusEdit, IPHiBgEdit, IPNotesEdit;
+        // The RecID of the row open in each edit panel.
+        string BGRecID, BPRecID, FoodRecID, IPRecID;
+
+        /// <summary>
+        /// The patient list starts with a prompt (index 0) and the entry that opens Create Patient
+        /// Record (index 1), followed by every PatientID in the Patient table.
+        /// </summary>
+        public BaseForm()
+        {
+            InitializeComponent();
+            cbPatientID.Items.Add("Select Patient");
+            cbPatientID.Items.Add("Create New Patient");
+            cbPatientID.SelectedIndex = 0;
+            SqlCeConnection conn = new SqlCeConnection(ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString);
+            SqlCeCommand patients = new SqlCeCommand("SELECT PatientID from Patient ORDER BY PatientID", conn);
+            conn.Open();
+            SqlCeDataReader reader = patients.ExecuteReader();
+            while (reader.Read())
+            {
+                cbPatientID.Items.Add(reader.GetValue(0).ToString());
+            }
+            conn.Close();
+        }
+
         private void cbPatientID_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Index 0 does nothing. Index 1 opens the create-patient form, and any higher index is
