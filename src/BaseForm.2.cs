@@ -47,9 +47,9 @@ namespace BgTracker.NET
 
             SqlCeDataReader BgReader = BgSqlCmd.ExecuteReader();
 
-            // Read() serves as the test for any rows. A patient with no BG rows gets an unbound,
-            // hidden grid instead of an empty one.
-            if (BgReader.Read())
+            // HasRows tests for rows without reading one, so Load below gets every row. A patient
+            // with no BG rows gets an unbound, hidden grid instead of an empty one.
+            if (BgReader.HasRows)
             {
                 BGGridView.Visible = true;
 
@@ -171,7 +171,7 @@ namespace BgTracker.NET
 
             SqlCeDataReader BpReader = BpSqlCmd.ExecuteReader();
 
-            if (BpReader.Read())
+            if (BpReader.HasRows)
             {
                 BPGridView.Visible = true;
 
@@ -220,7 +220,7 @@ namespace BgTracker.NET
 
             SqlCeDataReader FoodReader = FoodSqlCmd.ExecuteReader();
 
-            if (FoodReader.Read())
+            if (FoodReader.HasRows)
             {
                 FoodGridView.Visible = true;
 
@@ -269,7 +269,7 @@ namespace BgTracker.NET
 
             SqlCeDataReader PumpReader = PumpSqlCmd.ExecuteReader();
 
-            if (PumpReader.Read())
+            if (PumpReader.HasRows)
             {
                 InsPumpGridView.Visible = true;
 
@@ -752,7 +752,7 @@ namespace BgTracker.NET
 
             SqlCeDataReader BgReader = BgSqlCmd.ExecuteReader();
 
-            if (BgReader.Read())
+            if (BgReader.HasRows)
             {
                 BGGridView.Visible = true;
 
@@ -862,7 +862,7 @@ namespace BgTracker.NET
 
             SqlCeDataReader BpReader = BpSqlCmd.ExecuteReader();
 
-            if (BpReader.Read())
+            if (BpReader.HasRows)
             {
                 BPGridView.Visible = true;
 
@@ -911,7 +911,7 @@ namespace BgTracker.NET
 
             SqlCeDataReader FoodReader = FoodSqlCmd.ExecuteReader();
 
-            if (FoodReader.Read())
+            if (FoodReader.HasRows)
             {
                 FoodGridView.Visible = true;
 
@@ -960,7 +960,7 @@ namespace BgTracker.NET
 
             SqlCeDataReader PumpReader = PumpSqlCmd.ExecuteReader();
 
-            if (PumpReader.Read())
+            if (PumpReader.HasRows)
             {
                 InsPumpGridView.Visible = true;
 

@@ -44,7 +44,7 @@ namespace BgTracker.NET
             SqlCeDataReader BgSelectReader = BgSelectCommand.ExecuteReader();
             // The grid is shown only when the query returns at least one row. Otherwise its source
             // is cleared and the grid is hidden.
-            if (BgSelectReader.Read())
+            if (BgSelectReader.HasRows)
             {
                 BGGridView.Visible = true; 
                 DataTable BgDT = null;
@@ -152,7 +152,7 @@ namespace BgTracker.NET
             }
             BgConn.Open();
             SqlCeDataReader BpSelectReader = BpSelectCommand.ExecuteReader();
-            if (BpSelectReader.Read())
+            if (BpSelectReader.HasRows)
             {
                 BPGridView.Visible = true; 
                 DataTable BpDT = null;
@@ -189,7 +189,7 @@ namespace BgTracker.NET
             }
             BgConn.Open();
             SqlCeDataReader FoodSelectReader = FoodSelectCommand.ExecuteReader();
-            if (FoodSelectReader.Read())
+            if (FoodSelectReader.HasRows)
             {
                 FoodGridView.Visible = true;
                 DataTable FoodDT = null;
@@ -226,7 +226,7 @@ namespace BgTracker.NET
             }
             BgConn.Open();
             SqlCeDataReader IPSelectReader = IPSelectCommand.ExecuteReader();
-            if (IPSelectReader.Read())
+            if (IPSelectReader.HasRows)
             {
                 InsPumpGridView.Visible = true;
                 DataTable IPDT = null;

@@ -398,7 +398,7 @@ namespace BgTracker.NET
                 MessageBox.Show("Uh oh, something went wrong: " + ee.ToString());
             }
             con.Close();
-            btnBGInsert.Visible = true;
+            btnInsertBG.Visible = true;
             pnlEditBg.Visible = false;
             BGGridView.ForeColor = System.Drawing.Color.Black;
             BGGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
@@ -414,7 +414,7 @@ namespace BgTracker.NET
         /// </summary>
         private void btnBGCancelEdit_Click(object sender, EventArgs e)
         {
-            btnBGInsert.Visible = true;
+            btnInsertBG.Visible = true;
             pnlEditBg.Visible = false;
             BGGridView.ForeColor = System.Drawing.Color.Black;
             BGGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
@@ -497,7 +497,7 @@ namespace BgTracker.NET
                 MessageBox.Show("Uh oh, something went wrong: " + ee.ToString());
             }
             con.Close();
-            btnBPInsert.Visible = true;
+            btnInsertBP.Visible = true;
             pnlEditBp.Visible = false;
             // Here the grid commits and repaints before the colours are reset. In the BG handler
             // that order is reversed, and the result on screen is the same.
@@ -512,7 +512,7 @@ namespace BgTracker.NET
         /// </summary>
         private void btnBPEditCancel_Click(object sender, EventArgs e)
         {
-            btnBPInsert.Visible = true;
+            btnInsertBP.Visible = true;
             pnlEditBp.Visible = false;
             BPGridView.ForeColor = System.Drawing.Color.Black;
             BPGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
@@ -688,7 +688,7 @@ namespace BgTracker.NET
                 MessageBox.Show("Uh oh, something went wrong: " + ee.ToString());
             }
             con.Close();
-            btnFoodInsert.Visible = true;
+            btnInsertFood.Visible = true;
             pnlEditFood.Visible = false;
             // This commits pending cell edits and repaints. The rows shown are whatever the grid's
             // data source already holds.
@@ -703,7 +703,7 @@ namespace BgTracker.NET
         /// </summary>
         private void btnFoodEditCancel_Click(object sender, EventArgs e)
         {
-            btnFoodInsert.Visible = true;
+            btnInsertFood.Visible = true;
             pnlEditFood.Visible = false;
             FoodGridView.ForeColor = System.Drawing.Color.Black;
             FoodGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
@@ -826,7 +826,7 @@ namespace BgTracker.NET
                 MessageBox.Show("Uh oh, something went wrong: " + ee.ToString());
             }
             con.Close();
-            btnIPInsert.Visible = true;
+            btnInsertIP.Visible = true;
             pnlEditIP.Visible = false;
             // This commits pending grid edits and repaints without querying Pump.
             InsPumpGridView.EndEdit();
@@ -840,7 +840,7 @@ namespace BgTracker.NET
         /// </summary>
         private void btnIPEditCancel_Click(object sender, EventArgs e)
         {
-            btnIPInsert.Visible = true;
+            btnInsertIP.Visible = true;
             pnlEditIP.Visible = false;
             InsPumpGridView.ForeColor = System.Drawing.Color.Black;
             InsPumpGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);

@@ -132,7 +132,7 @@ namespace BgTracker.NET
             while (reader.Read())
             {
                 dtpDateFoodEdit.Text = reader.GetValue(0).ToString();
-                dtpBPTimeEdit.Text = reader.GetValue(1).ToString();
+                dtpTimeFoodEdit.Text = reader.GetValue(1).ToString();
                 cbMealFoodEdit.SelectedItem = reader.GetValue(2).ToString();
                 txtBreadExFoodEdit.Text = reader.GetValue(3).ToString();
                 txtMeatExFoodEdit.Text = reader.GetValue(4).ToString();

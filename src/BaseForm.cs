@@ -160,7 +160,7 @@ namespace BgTracker.NET
                     SqlCeDataReader dr1 = tablez.ExecuteReader();
                     // An empty result clears the data source and hides the grid rather than
                     // showing an empty table.
-                    if (dr1.Read())
+                    if (dr1.HasRows)
                     {
                         BGGridView.Visible = true;
                         DataTable dt1 = null;
@@ -263,7 +263,7 @@ namespace BgTracker.NET
                     }
                     conn.Open();
                     SqlCeDataReader dr2 = table.ExecuteReader();
-                    if (dr2.Read())
+                    if (dr2.HasRows)
                     {
                         BPGridView.Visible = true;
                         DataTable dt2 = null;
@@ -298,7 +298,7 @@ namespace BgTracker.NET
                     }
                     conn.Open();
                     SqlCeDataReader dr3 = table3.ExecuteReader();
-                    if (dr3.Read())
+                    if (dr3.HasRows)
                     {
                         FoodGridView.Visible = true;
 
@@ -334,7 +334,7 @@ namespace BgTracker.NET
                     }
                     conn.Open();
                     SqlCeDataReader dr4 = table4.ExecuteReader();
-                    if (dr4.Read())
+                    if (dr4.HasRows)
                     {
                         InsPumpGridView.Visible = true;
 
