@@ -71,11 +71,12 @@ namespace BgTracker.NET
             dbcmd3.Parameters.AddWithValue("RecID", BGRecID);
             SqlCeDataReader reader3 = dbcmd3.ExecuteReader();
             // RecID is expected to match one row. With several rows the last one read wins, and
-            // with none the fields keep their current values.
+            // with none the fields keep their current values. Dates and times are given to the
+            // pickers in their own short date and long time patterns, which every runtime parses.
             while (reader3.Read())
             {
-                dtpBGDateEdit.Text = reader3.GetValue(0).ToString();
-                dtpBGTimeEdit.Text = reader3.GetValue(1).ToString();
+                dtpBGDateEdit.Text = string.Format("{0:d}", reader3.GetValue(0));
+                dtpBGTimeEdit.Text = string.Format("{0:T}", reader3.GetValue(1));
                 txtBGReadingEdit.Text = reader3.GetValue(2).ToString();
                 // The stored event and insulin names are matched as strings, so they must equal
                 // list entries exactly.
@@ -110,8 +111,8 @@ namespace BgTracker.NET
             // Systolic and diastolic go into text boxes as their string form, not as numbers.
             while (reader.Read())
             {
-                dtpBPDateEdit.Text = reader.GetValue(0).ToString();
-                dtpBPTimeEdit.Text = reader.GetValue(1).ToString();
+                dtpBPDateEdit.Text = string.Format("{0:d}", reader.GetValue(0));
+                dtpBPTimeEdit.Text = string.Format("{0:T}", reader.GetValue(1));
                 txtBPSysEdit.Text = reader.GetValue(2).ToString();
                 txtBPDiaEdit.Text = reader.GetValue(3).ToString();
                 txtBPNotesEdit.Text = reader.GetValue(4).ToString();
@@ -131,8 +132,8 @@ namespace BgTracker.NET
             SqlCeDataReader reader = dbcmd.ExecuteReader();
             while (reader.Read())
             {
-                dtpDateFoodEdit.Text = reader.GetValue(0).ToString();
-                dtpTimeFoodEdit.Text = reader.GetValue(1).ToString();
+                dtpDateFoodEdit.Text = string.Format("{0:d}", reader.GetValue(0));
+                dtpTimeFoodEdit.Text = string.Format("{0:T}", reader.GetValue(1));
                 cbMealFoodEdit.SelectedItem = reader.GetValue(2).ToString();
                 txtBreadExFoodEdit.Text = reader.GetValue(3).ToString();
                 txtMeatExFoodEdit.Text = reader.GetValue(4).ToString();
@@ -180,8 +181,8 @@ namespace BgTracker.NET
             SqlCeDataReader reader = dbcmd.ExecuteReader();
             while (reader.Read())
             {
-                dtpDateIPEdit.Text = reader.GetValue(0).ToString();
-                dtpTimeIPEdit.Text = reader.GetValue(1).ToString();
+                dtpDateIPEdit.Text = string.Format("{0:d}", reader.GetValue(0));
+                dtpTimeIPEdit.Text = string.Format("{0:T}", reader.GetValue(1));
                 txtReadingIPEdit.Text = reader.GetValue(2).ToString();
                 // This only selects the event if it is among the names loaded above for this
                 // patient.
