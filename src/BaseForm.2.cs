@@ -104,7 +104,7 @@ namespace BgTracker.NET
             SqlCeDataReader OptionsReader = OptionsSqlCmd.ExecuteReader();
 
 
-            while (OptionsReader.Read())
+            while (BGGridView.DataSource != null && OptionsReader.Read())
             {
                 // Convert.ToInt32 throws on a DBNull Insulins value, so an Options row with that
                 // column empty stops the reload here, before the BP, food and pump grids are
@@ -340,7 +340,7 @@ namespace BgTracker.NET
                 // Method is matched exactly and case-sensitively. "Calories" hides the exchange
                 // columns 4–9, "Food Exchanges" hides 10–13, and any other value leaves every food
                 // column shown.
-                if (ParamReader.GetValue(7).ToString() == "Calories")
+                if (FoodGridView.DataSource != null && ParamReader.GetValue(7).ToString() == "Calories")
                 {
                     FoodGridView.Columns[4].Visible = false;
                     FoodGridView.Columns[5].Visible = false;
@@ -351,7 +351,7 @@ namespace BgTracker.NET
 
                 }
 
-                if (ParamReader.GetValue(7).ToString() == "Food Exchanges")
+                if (FoodGridView.DataSource != null && ParamReader.GetValue(7).ToString() == "Food Exchanges")
                 {
                     FoodGridView.Columns[10].Visible = false;
                     FoodGridView.Columns[11].Visible = false;
@@ -804,7 +804,7 @@ namespace BgTracker.NET
             SqlCeDataReader OptionsReader = OptionsSqlCmd.ExecuteReader();
 
 
-            while (OptionsReader.Read())
+            while (BGGridView.DataSource != null && OptionsReader.Read())
             {
                 i = Convert.ToInt32(OptionsReader.GetValue(0));
 

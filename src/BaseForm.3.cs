@@ -94,7 +94,7 @@ namespace BgTracker.NET
             // Each Options row for the patient applies its own hiding, and hiding only ever sets
             // columns to invisible. If two rows match, the smaller count wins: values 3 and 1
             // together leave columns 8 to 13 hidden.
-            while (BgSelectInsValueReader.Read())
+            while (BGGridView.DataSource != null && BgSelectInsValueReader.Read())
             {
                 BgInsValue = Convert.ToInt32(BgSelectInsValueReader.GetValue(0));
                 // The count N keeps the first N insulin and unit pairs. Counting from index 2,

@@ -204,7 +204,8 @@ namespace BgTracker.NET
                     // This only ever sets Visible to false. When several Options rows match, each
                     // one can hide more columns and none is shown again. With no Options row for
                     // the patient, every insulin column stays visible.
-                    while (insDR.Read())
+                    // A grid left unbound above has only its image columns, so nothing is hidden.
+                    while (BGGridView.DataSource != null && insDR.Read())
                     {
                         // The hidden indices count the two image columns first. Columns 6 and 7
                         // are Insulin1 and Units1, and 12 and 13 are Insulin4 and Units4. A value
@@ -389,7 +390,7 @@ namespace BgTracker.NET
                         // Method is matched by its exact text. "Both" and any other value leave
                         // all food columns visible. These indices also count the two image columns
                         // at the front of the grid.
-                        if (oDR.GetValue(7).ToString() == "Calories")
+                        if (FoodGridView.DataSource != null && oDR.GetValue(7).ToString() == "Calories")
                         {
                             FoodGridView.Columns[4].Visible = false;
                             FoodGridView.Columns[5].Visible = false;
@@ -398,7 +399,7 @@ namespace BgTracker.NET
                             FoodGridView.Columns[8].Visible = false;
                             FoodGridView.Columns[9].Visible = false;
                         }
-                        else if (oDR.GetValue(7).ToString() == "Food Exchanges")
+                        else if (FoodGridView.DataSource != null && oDR.GetValue(7).ToString() == "Food Exchanges")
                         {
                             FoodGridView.Columns[10].Visible = false;
                             FoodGridView.Columns[11].Visible = false;

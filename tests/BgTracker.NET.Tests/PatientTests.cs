@@ -98,6 +98,19 @@ namespace BgTracker.NET.Tests
         }
 
         [Fact]
+        public void ChoosingAPatientWithOptionsButNoRowsHidesTheEmptyGridsAndLoadsTheProfile()
+        {
+            AddPatient("111-11-1111", "Ann");
+            Execute("INSERT INTO Options VALUES (@p0, 180, 70, 140, 90, 90, 60, 'mg/dl', 1, 'Calories')", "111-11-1111");
+
+            BaseForm form = Choose("111-11-1111");
+
+            Assert.False(Get<DataGridView>(form, "BGGridView").Visible);
+            Assert.False(Get<DataGridView>(form, "FoodGridView").Visible);
+            Assert.Equal("Ann", Get<TextBox>(form, "txtPname").Text);
+        }
+
+        [Fact]
         public void UpdatePatientRecordWritesTheProfileTabs()
         {
             AddPatient("111-11-1111", "Ann");
