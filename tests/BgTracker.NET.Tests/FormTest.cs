@@ -106,11 +106,7 @@ namespace BgTracker.NET.Tests
         protected static void Execute(string sql, params object[] values)
         {
             SqlCeConnection conn = new SqlCeConnection(ConnectionString);
-            SqlCeCommand command = new SqlCeCommand(sql, conn);
-            for (int i = 0; i < values.Length; i++)
-            {
-                command.Parameters.AddWithValue("p" + i, values[i]);
-            }
+            SqlCeCommand command = Command(conn, sql, values);
             conn.Open();
             command.ExecuteNonQuery();
             conn.Close();
@@ -119,16 +115,23 @@ namespace BgTracker.NET.Tests
         protected static DataTable Query(string sql, params object[] values)
         {
             SqlCeConnection conn = new SqlCeConnection(ConnectionString);
-            SqlCeCommand command = new SqlCeCommand(sql, conn);
-            for (int i = 0; i < values.Length; i++)
-            {
-                command.Parameters.AddWithValue("p" + i, values[i]);
-            }
+            SqlCeCommand command = Command(conn, sql, values);
             conn.Open();
             DataTable table = new DataTable();
             table.Load(command.ExecuteReader());
             conn.Close();
             return table;
+        }
+
+        /// <summary>A command whose values bind to @p0, @p1 and so on.</summary>
+        private static SqlCeCommand Command(SqlCeConnection conn, string sql, object[] values)
+        {
+            SqlCeCommand command = new SqlCeCommand(sql, conn);
+            for (int i = 0; i < values.Length; i++)
+            {
+                command.Parameters.AddWithValue("p" + i, values[i]);
+            }
+            return command;
         }
 
         protected static void AddPatient(string patientID, string name)
