@@ -469,7 +469,11 @@ namespace BgTracker.NET
         /// </summary>
         private void button1_Click(object sender, System.EventArgs e)
         {
-            Application.Exit();
+            // This window may run inside ShowDialog calls (Create Patient Record opens a new main
+            // window). Under Mono, Application.Exit() ends only the innermost modal loop and the
+            // process keeps running, so the program ends here at once. Every save has already been
+            // written to the database.
+            Environment.Exit(0);
         }
 
         /// <summary>

@@ -391,8 +391,9 @@ namespace BgTracker.NET
         private void button2_Click(object sender, EventArgs e)
         {
             // This ends the whole application, not just this form. Anything typed here is
-            // discarded.
-            Application.Exit();
+            // discarded. Environment.Exit, not Application.Exit: under Mono the latter ends only the
+            // innermost ShowDialog loop and leaves the process running.
+            Environment.Exit(0);
         }
     }
 }
