@@ -338,25 +338,25 @@ namespace BgTracker.NET
                 cbMeasurement.SelectedItem = ParamReader.GetValue(8).ToString();
 
                 // Method is matched exactly and case-sensitively. "Calories" hides the exchange
-                // columns 4–9, "Food Exchanges" hides 10–13, and any other value leaves every food
+                // columns 5–10, "Food Exchanges" hides 11–14, and any other value leaves every food
                 // column shown.
                 if (FoodGridView.DataSource != null && ParamReader.GetValue(7).ToString() == "Calories")
                 {
-                    FoodGridView.Columns[4].Visible = false;
                     FoodGridView.Columns[5].Visible = false;
                     FoodGridView.Columns[6].Visible = false;
                     FoodGridView.Columns[7].Visible = false;
                     FoodGridView.Columns[8].Visible = false;
                     FoodGridView.Columns[9].Visible = false;
+                    FoodGridView.Columns[10].Visible = false;
 
                 }
 
                 if (FoodGridView.DataSource != null && ParamReader.GetValue(7).ToString() == "Food Exchanges")
                 {
-                    FoodGridView.Columns[10].Visible = false;
                     FoodGridView.Columns[11].Visible = false;
                     FoodGridView.Columns[12].Visible = false;
                     FoodGridView.Columns[13].Visible = false;
+                    FoodGridView.Columns[14].Visible = false;
 
                 }
             }

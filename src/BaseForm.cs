@@ -36,6 +36,14 @@ namespace BgTracker.NET
         public BaseForm()
         {
             InitializeComponent();
+            // Mono rebuilds a bound grid's columns when the grid's handle is made. For a grid on a
+            // tab page not yet shown, that is when the page is first opened, and the date formats
+            // and hidden columns set on a patient choice would be lost. So each grid gets its
+            // handle now, before anything is bound.
+            foreach (Control grid in new Control[] { BGGridView, BPGridView, FoodGridView, InsPumpGridView })
+            {
+                IntPtr handle = grid.Handle;
+            }
             cbPatientID.Items.Add("Select Patient");
             cbPatientID.Items.Add("Create New Patient");
             cbPatientID.SelectedIndex = 0;
@@ -95,7 +103,9 @@ namespace BgTracker.NET
                     imgDelete.Image = delete;
                     // The Edit and Delete image columns are added before the DataSource is bound,
                     // so they take grid positions 0 and 1 and every bound column is shifted by
-                    // two. That is why Date is Columns[2] and Times is Columns[3] below.
+                    // two. That is why Date is Columns[2] and Times is Columns[3] below. Each grid's
+                    // columns are cleared first, so a patient chosen again gets no second pair.
+                    BGGridView.Columns.Clear();
                     BGGridView.Columns.Add(imgEdit);
                     BGGridView.Columns.Add(imgDelete);
                     imgEdit.Width = 30;
@@ -107,6 +117,7 @@ namespace BgTracker.NET
                     imgDeleteBP.HeaderText = "Delete";
                     imgEditBP.Image = editor;
                     imgDeleteBP.Image = delete;
+                    BPGridView.Columns.Clear();
                     BPGridView.Columns.Add(imgEditBP);
                     BPGridView.Columns.Add(imgDeleteBP);
                     imgEditBP.Width = 30;
@@ -118,6 +129,7 @@ namespace BgTracker.NET
                     imgDeleteFood.HeaderText = "Delete";
                     imgEditFood.Image = editor;
                     imgDeleteFood.Image = delete;
+                    FoodGridView.Columns.Clear();
                     FoodGridView.Columns.Add(imgEditFood);
                     FoodGridView.Columns.Add(imgDeleteFood);
                     imgEditFood.Width = 30;
@@ -129,6 +141,7 @@ namespace BgTracker.NET
                     imgDeletePump.HeaderText = "Delete";
                     imgEditPump.Image = editor;
                     imgDeletePump.Image = delete;
+                    InsPumpGridView.Columns.Clear();
                     InsPumpGridView.Columns.Add(imgEditPump);
                     InsPumpGridView.Columns.Add(imgDeletePump);
                     imgEditPump.Width = 30;
@@ -392,19 +405,19 @@ namespace BgTracker.NET
                         // at the front of the grid.
                         if (FoodGridView.DataSource != null && oDR.GetValue(7).ToString() == "Calories")
                         {
-                            FoodGridView.Columns[4].Visible = false;
                             FoodGridView.Columns[5].Visible = false;
                             FoodGridView.Columns[6].Visible = false;
                             FoodGridView.Columns[7].Visible = false;
                             FoodGridView.Columns[8].Visible = false;
                             FoodGridView.Columns[9].Visible = false;
+                            FoodGridView.Columns[10].Visible = false;
                         }
                         else if (FoodGridView.DataSource != null && oDR.GetValue(7).ToString() == "Food Exchanges")
                         {
-                            FoodGridView.Columns[10].Visible = false;
                             FoodGridView.Columns[11].Visible = false;
                             FoodGridView.Columns[12].Visible = false;
                             FoodGridView.Columns[13].Visible = false;
+                            FoodGridView.Columns[14].Visible = false;
                         }
                         else if (oDR.GetValue(7).ToString() == "Both")
                         {//do nothing

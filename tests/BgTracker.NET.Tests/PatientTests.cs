@@ -89,12 +89,42 @@ namespace BgTracker.NET.Tests
             Assert.Equal("180", Get<TextBox>(form, "txtHighBG").Text);
             Assert.Equal("mg/dl", Get<ComboBox>(form, "cbMeasurement").SelectedItem);
             Assert.Equal(new[] { "Ann", "Dr. Lee", "Dr. Who" }, new[] { "txtPname", "txtDname", "txtEName" }.Select(n => Get<TextBox>(form, n).Text));
-            // One insulin keeps Insulin1 and Units1 and hides the other three pairs.
-            DataGridView bg = Get<DataGridView>(form, "BGGridView");
-            Assert.Equal(new[] { true, true, false, false, false, false, false, false }, Enumerable.Range(6, 8).Select(i => bg.Columns[i].Visible));
-            // Calories hides the six exchange columns and keeps calories, protein, carbohydrates, fat.
-            DataGridView food = Get<DataGridView>(form, "FoodGridView");
-            Assert.Equal(new[] { false, false, false, false, false, false, true, true, true, true }, Enumerable.Range(4, 10).Select(i => food.Columns[i].Visible));
+        }
+
+        [Fact]
+        public void ChoosingPatientsInTurnKeepsOneEditAndDeleteColumnAndHidesWhatTheirOptionsName()
+        {
+            DateTime day = new DateTime(2026, 3, 1);
+            foreach (string[] patient in new[] { new[] { "111-11-1111", "2", "Calories" }, new[] { "222-22-2222", "4", "Food Exchanges" } })
+            {
+                AddPatient(patient[0], "Ann");
+                Execute("INSERT INTO BgData (PatientID, Date, Readings) VALUES (@p0, @p1, 120)", patient[0], day);
+                Execute("INSERT INTO FoodTable (PatientID, Date, Calories) VALUES (@p0, @p1, 500)", patient[0], day);
+                Execute("INSERT INTO Options VALUES (@p0, 180, 70, 140, 90, 90, 60, 'mg/dl', @p1, @p2)", patient[0], patient[1], patient[2]);
+            }
+            string[] exchanges = { "BreadExchange", "MeatExchange", "VegetableExchange", "FruitExchange", "MilkExchange", "FatExchange" };
+            string[] calories = { "Calories", "Protein", "Carbohydrates", "Fat" };
+            BaseForm form = Choose("111-11-1111");
+            ComboBox patients = Get<ComboBox>(form, "cbPatientID");
+            Func<string, string[]> hidden = grid => Get<DataGridView>(form, grid).Columns.Cast<DataGridViewColumn>().Where(c => !c.Visible).Select(c => c.Name).ToArray();
+
+            patients.SelectedItem = "222-22-2222";
+            Assert.Equal(calories, hidden("FoodGridView"));
+            Assert.Empty(hidden("BGGridView"));
+            patients.SelectedItem = "111-11-1111";
+            // The food tab is opened only now, as a user first looks at it.
+            Get<TabControl>(form, "tabControl1").SelectedTab = (TabPage)Get<DataGridView>(form, "FoodGridView").Parent;
+            Application.DoEvents();
+
+            foreach (string grid in new[] { "BGGridView", "BPGridView", "FoodGridView", "InsPumpGridView" })
+            {
+                DataGridViewColumnCollection columns = Get<DataGridView>(form, grid).Columns;
+                Assert.Equal(new[] { "Edit", "Delete" }, columns.Cast<DataGridViewColumn>().Where(c => c is DataGridViewImageColumn).Select(c => c.HeaderText));
+                Assert.Equal("Edit", columns[0].HeaderText);
+            }
+            Assert.Equal(exchanges, hidden("FoodGridView"));
+            Assert.Equal(new[] { "Insulin3", "Units3", "Insulin4", "Units4" }, hidden("BGGridView"));
+            Assert.Equal("d", Get<DataGridView>(form, "FoodGridView").Columns["Date"].DefaultCellStyle.Format);
         }
 
         [Fact]
@@ -149,7 +179,7 @@ namespace BgTracker.NET.Tests
             Assert.Equal(new object[] { 200.0, 70.0, DBNull.Value, "mg/dl", 2, "Food Exchanges" }, row.ItemArray);
             // Food Exchanges hides calories, protein, carbohydrates and fat.
             DataGridView food = Get<DataGridView>(form, "FoodGridView");
-            Assert.Equal(new[] { true, true, true, true, true, true, false, false, false, false }, Enumerable.Range(4, 10).Select(i => food.Columns[i].Visible));
+            Assert.Equal(new[] { true, true, true, true, true, true, false, false, false, false }, Enumerable.Range(5, 10).Select(i => food.Columns[i].Visible));
         }
     }
 }
