@@ -36,14 +36,6 @@ namespace BgTracker.NET
         public BaseForm()
         {
             InitializeComponent();
-            // Mono rebuilds a bound grid's columns when the grid's handle is made. For a grid on a
-            // tab page not yet shown, that is when the page is first opened, and the date formats
-            // and hidden columns set on a patient choice would be lost. So each grid gets its
-            // handle now, before anything is bound.
-            foreach (Control grid in new Control[] { BGGridView, BPGridView, FoodGridView, InsPumpGridView })
-            {
-                IntPtr handle = grid.Handle;
-            }
             cbPatientID.Items.Add("Select Patient");
             cbPatientID.Items.Add("Create New Patient");
             cbPatientID.SelectedIndex = 0;
@@ -84,6 +76,16 @@ namespace BgTracker.NET
                 {
                     radioButton1.Visible = true;
                     radioButton2.Visible = true;
+                    // Mono rebuilds a bound grid's columns when the grid's handle is made, which for a
+                    // grid on a tab page not yet shown is when that page is first opened, and the
+                    // date formats and hidden columns set below would be lost. Opening each page
+                    // once here, before anything is bound, makes those handles.
+                    TabPage shown = tabControl1.SelectedTab;
+                    foreach (TabPage page in new TabPage[] { Glucose, BloodPressure, Food, InsulinPump })
+                    {
+                        tabControl1.SelectedTab = page;
+                    }
+                    tabControl1.SelectedTab = shown;
                     BGGridView.Visible = true;
                     BPGridView.Visible = true;
                     FoodGridView.Visible = true;
