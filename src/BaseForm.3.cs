@@ -299,6 +299,7 @@ namespace BgTracker.NET
                     IPSQLDeleteCommand.ExecuteNonQuery();
                     IPConn.Close();
                     MessageBox.Show("Record ID " + IPRecID.ToString() + " has been deleted.");
+                    ReloadGrids();
                 }
                 else
                 {
@@ -346,6 +347,7 @@ namespace BgTracker.NET
                     FoodSQLDeleteCommand.ExecuteNonQuery();
                     FoodConn.Close();
                     MessageBox.Show("Record ID " + FoodRecID.ToString() + " has been deleted.");
+                    ReloadGrids();
                 }
                 else
                 {
@@ -393,6 +395,7 @@ namespace BgTracker.NET
                     BPSQLDeleteCommand.ExecuteNonQuery();
                     BPConn.Close();
                     MessageBox.Show("Record ID " + BPRecID.ToString() + " has been deleted.");
+                    ReloadGrids();
                 }
                 else
                 {
@@ -443,6 +446,7 @@ namespace BgTracker.NET
                     MessageBox.Show("Record ID " + BGRecID.ToString() + " has been deleted.");
                     BGGridView.EndEdit();
                     BGGridView.Refresh();
+                    ReloadGrids();
                 }
                 else
                 {
@@ -460,6 +464,8 @@ namespace BgTracker.NET
             btnInsertBG.Visible = false;
             pnlInsertBg.Visible = true;
             BGGridView.ForeColor = Color.FromArgb(254, 254, 254);
+            BGDateIns = dtpBGDateIns.Text.ToString();
+            BGTimeIns = dtpBGTimeIns.Text.ToString();
         }
 
         private void btnInsertBP_Click(object sender, EventArgs e)
@@ -467,6 +473,8 @@ namespace BgTracker.NET
             btnInsertBP.Visible = false;
             pnlInsertBP.Visible = true;
             BPGridView.ForeColor = Color.FromArgb(254, 254, 254);
+            BPDateIns = dtpBPDateIns.Text.ToString();
+            BPTimeIns = dtpBPTimeIns.Text.ToString();
         }
 
         private void btnInsertFood_Click(object sender, EventArgs e)
@@ -474,6 +482,8 @@ namespace BgTracker.NET
             btnInsertFood.Visible = false;
             pnlInsertFood.Visible = true;
             FoodGridView.ForeColor = Color.FromArgb(254, 254, 254);
+            FoodDateIns = dtpDateFoodIns.Text.ToString();
+            FoodTimeIns = dtpTimeFoodIns.Text.ToString();
         }
 
         private void btnInsertIP_Click(object sender, EventArgs e)
@@ -481,6 +491,8 @@ namespace BgTracker.NET
             btnInsertIP.Visible = false;
             pnlInsertIP.Visible = true;
             InsPumpGridView.ForeColor = Color.FromArgb(254, 254, 254);
+            IPDateIns = dtpDateIPIns.Text.ToString();
+            IPTimeIns = dtpTimeIPIns.Text.ToString();
         }
 
         #region BgData Insert
@@ -488,8 +500,9 @@ namespace BgTracker.NET
         #region BgData Insert - Field Changes
 
         /// <summary>
-        /// The insert fields are set only from change events. A control the user never touches
-        /// leaves its field at whatever it held before, including values from an earlier insert.
+        /// The insert fields are set from change events, and the date and time also from the
+        /// pickers when the panel opens. Any other control the user never touches leaves its field
+        /// at whatever it held before, including values from an earlier insert.
         /// </summary>
         private void dtpBGDateIns_ValueChanged(object sender, EventArgs e)
         {
@@ -694,6 +707,7 @@ namespace BgTracker.NET
             pnlInsertBg.Visible = false;
             BGGridView.ForeColor = Color.Black;
             BGGridView.AlternatingRowsDefaultCellStyle.BackColor = Color.FromArgb(224, 224, 224);
+            ReloadGrids();
         }
 
         /// <summary>
@@ -716,7 +730,7 @@ namespace BgTracker.NET
 
         private void dtpBPDateIns_ValueChanged(object sender, EventArgs e)
         {
-            // An untouched picker leaves this field at its previous value.
+            // An untouched picker keeps the value taken when the panel opened.
             BPDateIns = dtpBPDateIns.Text.ToString();
 
             //If no value is entered, input placeholder value
@@ -812,6 +826,7 @@ namespace BgTracker.NET
             pnlInsertBP.Visible = false;
             BPGridView.ForeColor = Color.Black;
             BPGridView.AlternatingRowsDefaultCellStyle.BackColor = Color.FromArgb(224, 224, 224);
+            ReloadGrids();
         }
 
         /// <summary>

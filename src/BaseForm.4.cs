@@ -71,6 +71,7 @@ namespace BgTracker.NET
             // same.
             FoodGridView.ForeColor = System.Drawing.Color.Black;
             FoodGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            ReloadGrids();
         }
 
         /// <summary>
@@ -219,6 +220,7 @@ namespace BgTracker.NET
             pnlInsertIP.Visible = false;
             InsPumpGridView.ForeColor = System.Drawing.Color.Black;
             InsPumpGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            ReloadGrids();
         }
 
         /// <summary>
@@ -402,10 +404,11 @@ namespace BgTracker.NET
             pnlEditBg.Visible = false;
             BGGridView.ForeColor = System.Drawing.Color.Black;
             BGGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
-            // EndEdit commits any cell still being edited in the grid. Refresh only repaints from
-            // the grid's current data source. Neither call queries BgData.
+            // EndEdit commits any cell still being edited in the grid. Refresh only repaints, so
+            // ReloadGrids queries the tables again to show the saved values.
             BGGridView.EndEdit();
             BGGridView.Refresh();
+            ReloadGrids();
         }
 
         /// <summary>
@@ -505,6 +508,7 @@ namespace BgTracker.NET
             BPGridView.Refresh();
             BPGridView.ForeColor = System.Drawing.Color.Black;
             BPGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            ReloadGrids();
         }
 
         /// <summary>
@@ -690,12 +694,13 @@ namespace BgTracker.NET
             con.Close();
             btnInsertFood.Visible = true;
             pnlEditFood.Visible = false;
-            // This commits pending cell edits and repaints. The rows shown are whatever the grid's
-            // data source already holds.
+            // This commits pending cell edits and repaints. ReloadGrids below then shows the saved
+            // values.
             FoodGridView.EndEdit();
             FoodGridView.Refresh();
             FoodGridView.ForeColor = System.Drawing.Color.Black;
             FoodGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            ReloadGrids();
         }
 
         /// <summary>
@@ -828,11 +833,12 @@ namespace BgTracker.NET
             con.Close();
             btnInsertIP.Visible = true;
             pnlEditIP.Visible = false;
-            // This commits pending grid edits and repaints without querying Pump.
+            // This commits pending grid edits and repaints. ReloadGrids then queries Pump again.
             InsPumpGridView.EndEdit();
             InsPumpGridView.Refresh();
             InsPumpGridView.ForeColor = System.Drawing.Color.Black;
             InsPumpGridView.AlternatingRowsDefaultCellStyle.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
+            ReloadGrids();
         }
 
         /// <summary>

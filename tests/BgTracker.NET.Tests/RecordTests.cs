@@ -27,9 +27,13 @@ namespace BgTracker.NET.Tests
             }
             Assert.Equal("Insert", Dialogs(() => Click(form, submitButton)).Single().Substring(0, 6));
             Assert.True(Get<Button>(form, openButton).Visible);
-            // Oldest First reloads the grids.
-            Get<RadioButton>(form, "radioButton2").Checked = true;
+            Assert.Equal(1, Rows(Get<Control>(form, openButton).Parent.Controls.OfType<DataGridView>().Single()));
             return form;
+        }
+
+        private static int Rows(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
         }
 
         private static void Delete(BaseForm form, string grid, string table)
@@ -38,6 +42,7 @@ namespace BgTracker.NET.Tests
 
             Assert.Equal(new[] { "Are you sure to delete this item ??", "Record ID 1 has been deleted." }, messages);
             Assert.Equal(0, Query("SELECT * FROM " + table).Rows.Count);
+            Assert.Equal(0, Rows(Get<DataGridView>(form, grid)));
         }
 
         [Fact]
@@ -56,6 +61,7 @@ namespace BgTracker.NET.Tests
 
             Assert.True(Get<Button>(form, "btnInsertBG").Visible);
             Assert.Equal(new object[] { Day, 135.0 }, Query("SELECT Date, Readings FROM BgData").Rows[0].ItemArray);
+            Assert.Equal(135.0, Get<DataGridView>(form, "BGGridView")["Readings", 0].Value);
 
             Dialogs(() => CellClick(Get<DataGridView>(form, "BGGridView"), 1, 0), DialogResult.No);
             Assert.Equal(1, Query("SELECT * FROM BgData").Rows.Count);
@@ -78,6 +84,7 @@ namespace BgTracker.NET.Tests
 
             Assert.True(Get<Button>(form, "btnInsertBP").Visible);
             Assert.Equal(80.0, Query("SELECT Diastolic FROM Bp").Rows[0][0]);
+            Assert.Equal(80.0, Get<DataGridView>(form, "BPGridView")["Diastolic", 0].Value);
             Delete(form, "BPGridView", "Bp");
         }
 
@@ -94,6 +101,7 @@ namespace BgTracker.NET.Tests
 
             Assert.True(Get<Button>(form, "btnInsertFood").Visible);
             Assert.Equal(new object[] { 2.0, 700.0 }, Query("SELECT BreadExchange, Calories FROM FoodTable").Rows[0].ItemArray);
+            Assert.Equal(700.0, Get<DataGridView>(form, "FoodGridView")["Calories", 0].Value);
             Delete(form, "FoodGridView", "FoodTable");
         }
 
@@ -110,7 +118,26 @@ namespace BgTracker.NET.Tests
 
             Assert.True(Get<Button>(form, "btnInsertIP").Visible);
             Assert.Equal(1.2, Query("SELECT BasalRate FROM Pump").Rows[0][0]);
+            Assert.Equal(1.2, Get<DataGridView>(form, "InsPumpGridView")["BasalRate", 0].Value);
             Delete(form, "InsPumpGridView", "Pump");
+        }
+
+        [Fact]
+        public void AnInsertWithUntouchedPickersStoresTheDateAndTimeTheyShow()
+        {
+            AddPatient(Patient, "Ann");
+            BaseForm form = Choose(Patient);
+            Get<TabControl>(form, "tabControl1").SelectedTab = (TabPage)Get<Button>(form, "btnInsertBP").Parent;
+            Click(form, "btnInsertBP");
+            Get<TextBox>(form, "txtBPSysIns").Text = "120";
+            Get<TextBox>(form, "txtBPDiaIns").Text = "80";
+
+            Dialogs(() => Click(form, "btnBPInsert"));
+
+            DateTime shown = Get<DateTimePicker>(form, "dtpBPTimeIns").Value;
+            DataRow row = Query("SELECT Date, Times FROM Bp").Rows.Cast<DataRow>().Single();
+            Assert.Equal(Get<DateTimePicker>(form, "dtpBPDateIns").Value.Date, row[0]);
+            Assert.Equal(new TimeSpan(shown.Hour, shown.Minute, shown.Second), ((DateTime)row[1]).TimeOfDay);
         }
 
         [Fact]
