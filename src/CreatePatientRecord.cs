@@ -166,17 +166,16 @@ namespace BgTracker.NET
 
         /// <summary>
         /// Saves one Patient row from all three tabs, then returns to BaseForm. Nothing is written
-        /// when the ID box is blank. An insert failure keeps this form open and shows the exception
-        /// text.
+        /// unless every digit of the ID is filled in. An insert failure keeps this form open and
+        /// shows the exception text.
         /// </summary>
         private void btnCreate_Click(object sender, EventArgs e)
         {
             //Check for patient id
-            if(txtPatientID.Text.ToString() == "   -  -")
+            if(!txtPatientID.MaskCompleted)
             {
-                // The check above compares against the ID box's blank text, "   -  -", which keeps
-                // only the literals of "000-00-0000". A partly filled ID does not match, so it
-                // passes.
+                // MaskCompleted holds only when every digit of "000-00-0000" is filled in, whatever
+                // the box's TextMaskFormat, so a blank or partly filled ID is refused.
                 MessageBox.Show("You didn't enter the PatientID. Please correct and try again.");
             }
             else
@@ -360,9 +359,10 @@ namespace BgTracker.NET
                 try
                 {
                     cmd.ExecuteNonQuery();
+                    conn.Close();
                     // This form is hidden before BaseForm is shown modally. ShowDialog blocks
-                    // until BaseForm closes, and only then is this form closed. The connection
-                    // stays open for that whole time and is closed at the end of the handler.
+                    // until BaseForm closes, and only then is this form closed. The connection is
+                    // closed first, so it is not held open for that whole time.
                     this.Hide();
                     Form bf = new BaseForm();
                     bf.ShowDialog();

@@ -40,16 +40,21 @@ namespace BgTracker.NET.Tests
         }
 
         [Fact]
-        public void CreateRefusesABlankPatientIDAndWritesNothing()
+        public void CreateRefusesABlankOrIncompletePatientIDAndWritesNothing()
         {
-            CreatePatientRecord create = new CreatePatientRecord();
-            create.Show();
-            Get<TextBox>(create, "txtPname").Text = "Ann Smith";
+            // Blank, partly typed, and blank after a key the mask rejected.
+            foreach (string typed in new[] { "", "12345", "a" })
+            {
+                CreatePatientRecord create = new CreatePatientRecord();
+                create.Show();
+                Get<MaskedTextBox>(create, "txtPatientID").Text = typed;
+                Get<TextBox>(create, "txtPname").Text = "Ann Smith";
 
-            var messages = Dialogs(() => Click(create, "btnCreate"));
+                var messages = Dialogs(() => Click(create, "btnCreate"));
 
-            Assert.Equal(new[] { "You didn't enter the PatientID. Please correct and try again." }, messages);
-            Assert.Equal(0, Query("SELECT * FROM Patient").Rows.Count);
+                Assert.Equal(new[] { "You didn't enter the PatientID. Please correct and try again." }, messages);
+                Assert.Equal(0, Query("SELECT * FROM Patient").Rows.Count);
+            }
         }
 
         [Fact]
