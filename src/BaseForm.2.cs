@@ -106,10 +106,8 @@ namespace BgTracker.NET
 
             while (BGGridView.DataSource != null && OptionsReader.Read())
             {
-                // Convert.ToInt32 throws on a DBNull Insulins value, so an Options row with that
-                // column empty stops the reload here, before the BP, food and pump grids are
-                // bound.
-                i = Convert.ToInt32(OptionsReader.GetValue(0));
+                // An Options row with the Insulins column empty hides nothing, as 4 does.
+                i = OptionsReader.IsDBNull(0) ? 4 : Convert.ToInt32(OptionsReader.GetValue(0));
 
                 // Each level keeps two more columns visible. 0 hides indices 6–13, 1 hides 8–13, 2
                 // hides 10–13 and 3 hides 12–13. Any other value hides none. Hiding is only ever
@@ -661,9 +659,9 @@ namespace BgTracker.NET
             string sql = "UPDATE Patient SET [PName]=@PName, [PAddress]=@PAddy, [PCity]=@PCity, [PState]=@PState, [PZipCode]=@PZip, [PPhone]=@PPhone, [PMedications]=@PMeds, [PNotes]=@PNotes, [DName]=@DName, [DAddress]=@DAddy, [DCity]=@DCity, [DState]=@DState, [DZipCode]=@DZip, [DPhone]=@DPhone, [DFax]=@DFax, [DNotes]=@DNotes, [EDoctor]=@EName, [EAddress]=@EAddy, [ECity]=@ECity, [EState]=@EState, [EZipCode]=@EZip, [EPhone]=@EPhone, [EFax]=@EFax, [ENotes]=@ENotes WHERE PatientID = @PatientID";
             SqlCeCommand sqlCmd = new SqlCeCommand(sql, conn);
 
-            // Unlike the reloads, the first combo entry is sent as its own text here. With nothing
+            // As in the reloads, the first combo entry is sent as an empty PatientID. With nothing
             // selected, SelectedItem is null and ToString throws before anything is saved.
-            sqlCmd.Parameters.Add(new SqlCeParameter("PatientID", cbPatientID.SelectedItem.ToString()));
+            sqlCmd.Parameters.Add(new SqlCeParameter("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString()));
             sqlCmd.Parameters.Add(new SqlCeParameter("PName", txtPname.Text.ToString()));
             sqlCmd.Parameters.Add(new SqlCeParameter("PAddy", txtPAddress.Text.ToString()));
             sqlCmd.Parameters.Add(new SqlCeParameter("PCity", txtPcity.Text.ToString()));
@@ -696,10 +694,15 @@ namespace BgTracker.NET
 
             try
             {
-                // The affected-row count is not checked, so an ID with no Patient row still shows
-                // the success message.
-                sqlCmd.ExecuteNonQuery();
-                MessageBox.Show("Patient record updated.");
+                // An ID with no Patient row updates nothing, and the user is told so.
+                if (sqlCmd.ExecuteNonQuery() > 0)
+                {
+                    MessageBox.Show("Patient record updated.");
+                }
+                else
+                {
+                    MessageBox.Show("The Patient record did not update: no patient record has this PatientID.");
+                }
             }
 
             catch (Exception ex)
@@ -806,7 +809,7 @@ namespace BgTracker.NET
 
             while (BGGridView.DataSource != null && OptionsReader.Read())
             {
-                i = Convert.ToInt32(OptionsReader.GetValue(0));
+                i = OptionsReader.IsDBNull(0) ? 4 : Convert.ToInt32(OptionsReader.GetValue(0));
 
                 if (i == 0)
                 {

@@ -96,11 +96,11 @@ namespace BgTracker.NET
             // together leave columns 8 to 13 hidden.
             while (BGGridView.DataSource != null && BgSelectInsValueReader.Read())
             {
-                BgInsValue = Convert.ToInt32(BgSelectInsValueReader.GetValue(0));
+                BgInsValue = BgSelectInsValueReader.IsDBNull(0) ? 4 : Convert.ToInt32(BgSelectInsValueReader.GetValue(0));
                 // The count N keeps the first N insulin and unit pairs. Counting from index 2,
                 // Insulin1 and Units1 sit at 6 and 7, Insulin2 and Units2 at 8 and 9, Insulin3 and
                 // Units3 at 10 and 11, and Insulin4 and Units4 at 12 and 13. A value of 0 hides 6
-                // to 13, and a value of 4 or more hides nothing.
+                // to 13, and a value of 4 or more, or an empty count, hides nothing.
                 if (BgInsValue == 0)
                 {
                     BGGridView.Columns[6].Visible = false;
@@ -669,7 +669,6 @@ namespace BgTracker.NET
             string BGSQLInsert = "INSERT into BgData (PatientID, Date, Times, Readings, Event, Insulin1, Units1, Insulin2, Units2, Insulin3, Units3, Insulin4, Units4, Notes) values(@PatientID, @Date, @Time, @Reading, @Event, @Ins1, @Units1, @Ins2, @Units2, @Ins3, @Units3, @Ins4, @Units4, @Notes)";
             SqlCeCommand BGInsCmd = new SqlCeCommand(BGSQLInsert, BGConn);
 
-            BGConn.Open();
             // A patient must be selected, or SelectedItem is null and ToString throws. Unlike the
             // refresh, index 0 is not mapped to an empty string here, so the item text itself is
             // stored.
@@ -687,6 +686,7 @@ namespace BgTracker.NET
             BGInsCmd.Parameters.AddWithValue("Ins4", BGIns4Ins);
             BGInsCmd.Parameters.AddWithValue("Units4", BGUnits4Ins);
             BGInsCmd.Parameters.AddWithValue("Notes", BGNotesIns);
+            BGConn.Open();
 
             // Only the execute is guarded. A failure shows the full exception text and then
             // carries on, so the panel closes either way.
@@ -799,7 +799,6 @@ namespace BgTracker.NET
             string BPSQLInsert = "INSERT into Bp (PatientID, Date, Times, Systolic, Diastolic, Notes) values(@PatientID, @Date, @Time, @Systolic, @Diastolic, @Notes)";
             SqlCeCommand BPInsCmd = new SqlCeCommand(BPSQLInsert, BPConn);
 
-            BPConn.Open();
             // As with the blood sugar insert, a patient must be selected, and index 0 stores its
             // own item text.
             BPInsCmd.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
@@ -808,6 +807,7 @@ namespace BgTracker.NET
             BPInsCmd.Parameters.AddWithValue("Systolic", BPSysIns);
             BPInsCmd.Parameters.AddWithValue("Diastolic", BPDiaIns);
             BPInsCmd.Parameters.AddWithValue("Notes", BPNotesIns);
+            BPConn.Open();
 
             try
             {

@@ -25,7 +25,6 @@ namespace BgTracker.NET
             string sql = "INSERT into FoodTable (PatientID, Date, Times, Meal, BreadExchange, MeatExchange, VegetableExchange, FruitExchange, MilkExchange, FatExchange, Calories, Protein, Carbohydrates, Fat, Notes) " +
                             "values(@PatientID, @Date, @Time, @Meal, @BreadExchange, @MeatExchange, @VegetableExchange, @FruitExchange, @MilkExchange, @FatExchange, @Calories, @Protein, @Carbohydrates, @Fat, @Notes)";
             SqlCeCommand comm = new SqlCeCommand(sql, con);
-            con.Open();
             // A patient must be selected, because the row is keyed to the selected item's text.
             comm.Parameters.AddWithValue("@PatientID", cbPatientID.SelectedItem.ToString());
             // Every value below is a string, so AddWithValue types each parameter as text. Any
@@ -46,6 +45,7 @@ namespace BgTracker.NET
             comm.Parameters.AddWithValue("@Carbohydrates", FoodCarbsIns);
             comm.Parameters.AddWithValue("@Fat", FoodFatIns);
             comm.Parameters.AddWithValue("@Notes", FoodNotesIns);
+            con.Open();
             try
             {
                 // Only execution is guarded. Opening the connection and reading the patient happen
@@ -187,13 +187,12 @@ namespace BgTracker.NET
         {
             string connectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
             SqlCeConnection con = new SqlCeConnection(connectionString);
-            // The Readings and Events columns take @Reading and @Event. The parameter names below
+            // The Readings and Event columns take @Reading and @Event. The parameter names below
             // must match these spellings exactly.
             string sql = "INSERT into Pump (PatientID, Date, Times, " +
-                            "Readings, Events, BasalRate, Carbs, MealBolus, HighBgBolus, Notes) " +
+                            "Readings, Event, BasalRate, Carbs, MealBolus, HighBgBolus, Notes) " +
                             "values(@PatientID, @Date, @Time, @Reading, @Event, @BasalRate, @Carbs, @MealBolus, @HighBgBolus, @Notes)";
             SqlCeCommand comm = new SqlCeCommand(sql, con);
-            con.Open();
             // A patient must be selected in cbPatientID before this runs.
             comm.Parameters.AddWithValue("@PatientID", cbPatientID.SelectedItem.ToString());
             comm.Parameters.AddWithValue("@Date", IPDateIns);
@@ -205,6 +204,7 @@ namespace BgTracker.NET
             comm.Parameters.AddWithValue("@MealBolus", IPMealBolusIns);
             comm.Parameters.AddWithValue("@HighBgBolus", IPHiBgIns);
             comm.Parameters.AddWithValue("@Notes", IPNotesIns);
+            con.Open();
             try
             {
                 comm.ExecuteNonQuery();
@@ -358,8 +358,8 @@ namespace BgTracker.NET
         }
 
         /// <summary>
-        /// Writes the BG...Edit fields into BgData for rows whose PatientID equals the selected
-        /// patient, then closes the edit panel.
+        /// Writes the BG...Edit fields into the BgData row whose Edit cell was clicked (BGRecID),
+        /// then closes the edit panel.
         /// </summary>
         private void btnBGEdit_Click(object sender, EventArgs e)
         {
@@ -369,7 +369,7 @@ namespace BgTracker.NET
                             "Readings=@Reading, Event=@Event, " +
                             "Insulin1=@Ins1, Units1=@Units1, Insulin2=@Ins2, Units2=@Units2, Insulin3=@Ins3, Units3=@Units3, " +
                             "Insulin4=@Ins4, Units4=@Units4, " +
-                            "Notes=@Notes where PatientID = @PatientID";
+                            "Notes=@Notes where RecID = @RecID";
             SqlCeCommand comm = new SqlCeCommand(sql, con);
             con.Open();
             // Each BG...Edit field holds the last value its handler stored. Leaving a control
@@ -387,9 +387,8 @@ namespace BgTracker.NET
             comm.Parameters.AddWithValue("@Ins4", BGIns4Edit);
             comm.Parameters.AddWithValue("@Units4", BGUnits4Edit);
             comm.Parameters.AddWithValue("@Notes", BGNotesEdit);
-            // The patient is read only at this point, so the key is the selection at the moment of
-            // saving.
-            comm.Parameters.AddWithValue("@PatientID", cbPatientID.SelectedItem.ToString());
+            // The key is the row loaded into the panel, so the patient's other rows are left alone.
+            comm.Parameters.AddWithValue("@RecID", BGRecID);
             try
             {
                 comm.ExecuteNonQuery();
@@ -473,15 +472,14 @@ namespace BgTracker.NET
         }
 
         /// <summary>
-        /// Writes the BP...Edit fields into Bp for rows whose PatientID equals the selected
-        /// patient.
+        /// Writes the BP...Edit fields into the Bp row whose Edit cell was clicked (BPRecID).
         /// </summary>
         private void btnBPEdit_Click(object sender, EventArgs e)
         {
             string connectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
             SqlCeConnection con = new SqlCeConnection(connectionString);
             string sql = "Update Bp set [Date]=@Date, Times=@Times, " +
-                            "Systolic=@Sys, Diastolic=@Dia, Notes=@Notes where PatientID = @PatientID";
+                            "Systolic=@Sys, Diastolic=@Dia, Notes=@Notes where RecID = @RecID";
             SqlCeCommand comm = new SqlCeCommand(sql, con);
             con.Open();
             comm.Parameters.AddWithValue("@Date", BPDateEdit);
@@ -489,7 +487,7 @@ namespace BgTracker.NET
             comm.Parameters.AddWithValue("@Sys", BPSysEdit);
             comm.Parameters.AddWithValue("@Dia", BPDiaEdit);
             comm.Parameters.AddWithValue("@Notes", BPNotesEdit);
-            comm.Parameters.AddWithValue("@PatientID", cbPatientID.SelectedItem.ToString());
+            comm.Parameters.AddWithValue("@RecID", BPRecID);
             try
             {
                 comm.ExecuteNonQuery();
@@ -650,8 +648,8 @@ namespace BgTracker.NET
         }
 
         /// <summary>
-        /// Writes the Food...Edit fields into FoodTable for rows whose PatientID equals the
-        /// selected patient.
+        /// Writes the Food...Edit fields into the FoodTable row whose Edit cell was clicked
+        /// (FoodRecID).
         /// </summary>
         private void btnFoodEdit_Click(object sender, EventArgs e)
         {
@@ -662,7 +660,7 @@ namespace BgTracker.NET
             string sql = "Update FoodTable set [Date]=@Date, Times=@Times, " +
                             "Meal=@Meal, BreadExchange=@Bread, MeatExchange=@Meat, VegetableExchange=@Veggie, FruitExchange=@Fruit, " +
                             "MilkExchange=@Milk, FatExchange=@FatEx, Calories=@Calories, Protein=@Protein, Carbohydrates=@Carbs, " +
-                            "Fat=@Fat, Notes=@Notes where PatientID = @PatientID";
+                            "Fat=@Fat, Notes=@Notes where RecID = @RecID";
             SqlCeCommand comm = new SqlCeCommand(sql, con);
             con.Open();
             comm.Parameters.AddWithValue("@Date", FoodDateEdit);
@@ -679,9 +677,8 @@ namespace BgTracker.NET
             comm.Parameters.AddWithValue("@Carbs", FoodCarbsEdit);
             comm.Parameters.AddWithValue("@Fat", FoodFatEdit);
             comm.Parameters.AddWithValue("@Notes", FoodNotesEdit);
-            // The patient key is added last. It must name a patient, because SelectedItem is
-            // dereferenced here.
-            comm.Parameters.AddWithValue("@PatientID", cbPatientID.SelectedItem.ToString());
+            // The row key is added last.
+            comm.Parameters.AddWithValue("@RecID", FoodRecID);
             try
             {
                 comm.ExecuteNonQuery();
@@ -799,28 +796,29 @@ namespace BgTracker.NET
         }
 
         /// <summary>
-        /// Writes the IP...Edit fields into Pump for rows whose PatientID equals the selected
-        /// patient. The columns set are Date, Times, Event, BasalRate, Carbs, MealBolus,
-        /// HighBgBolus and Notes.
+        /// Writes the IP...Edit fields into the Pump row whose Edit cell was clicked (IPRecID). The
+        /// columns set are Date, Times, Readings, Event, BasalRate, Carbs, MealBolus, HighBgBolus
+        /// and Notes.
         /// </summary>
         private void btnIPEdit_Click(object sender, EventArgs e)
         {
             string connectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
             SqlCeConnection con = new SqlCeConnection(connectionString);
-            string sql = "Update Pump set [Date]=@Date, Times=@Times, Event=@Event, BasalRate=@Basal, Carbs=@Carbs, " +
-                            "MealBolus=@MBolus, HighBgBolus=@HiBgBolus, Notes=@Notes where PatientID = @PatientID";
+            string sql = "Update Pump set [Date]=@Date, Times=@Times, Readings=@Reading, Event=@Event, BasalRate=@Basal, Carbs=@Carbs, " +
+                            "MealBolus=@MBolus, HighBgBolus=@HiBgBolus, Notes=@Notes where RecID = @RecID";
             SqlCeCommand comm = new SqlCeCommand(sql, con);
             con.Open();
             comm.Parameters.AddWithValue("@Date", IPDateEdit);
             comm.Parameters.AddWithValue("@Times", IPTimeEdit);
+            comm.Parameters.AddWithValue("@Reading", IPReadEdit);
             comm.Parameters.AddWithValue("@Event", IPEventEdit);
             comm.Parameters.AddWithValue("@Basal", IPBasalEdit);
             comm.Parameters.AddWithValue("@Carbs", IPCarbsEdit);
             comm.Parameters.AddWithValue("@MBolus", IPMealBolusEdit);
             comm.Parameters.AddWithValue("@HiBgBolus", IPHiBgEdit);
             comm.Parameters.AddWithValue("@Notes", IPNotesEdit);
-            // The patient is read at save time, after every other parameter has been added.
-            comm.Parameters.AddWithValue("@PatientID", cbPatientID.SelectedItem.ToString());
+            // The row key is added after every other parameter.
+            comm.Parameters.AddWithValue("@RecID", IPRecID);
             try
             {
                 comm.ExecuteNonQuery();

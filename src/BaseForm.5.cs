@@ -117,6 +117,7 @@ namespace BgTracker.NET
                 txtBPDiaEdit.Text = reader.GetValue(3).ToString();
                 txtBPNotesEdit.Text = reader.GetValue(4).ToString();
             }
+            cnn.Close();
         }
         void LoadFoodEditData()
         {
@@ -147,6 +148,7 @@ namespace BgTracker.NET
                 txtFatFoodEdit.Text = reader.GetValue(12).ToString();
                 txtNotesFoodEdit.Text = reader.GetValue(13).ToString();
             }
+            cnn.Close();
         }
         /// <summary>
         /// Fills the event list for the selected patient, then loads the Pump row for IPRecID. As
@@ -193,6 +195,7 @@ namespace BgTracker.NET
                 txtHiBGBolusIPEdit.Text = reader.GetValue(7).ToString();
                 txtNotesIPEdit.Text = reader.GetValue(8).ToString();
             }
+            cnn.Close();
         }
 
         #endregion

@@ -225,8 +225,9 @@ namespace BgTracker.NET
                         // The hidden indices count the two image columns first. Columns 6 and 7
                         // are Insulin1 and Units1, and 12 and 13 are Insulin4 and Units4. A value
                         // of 1 hides 8 through 13, so only the first insulin pair shows. A value
-                        // of 0 hides all four pairs, and values outside 0 to 4 hide nothing.
-                        insulin = Convert.ToInt32(insDR.GetValue(0));
+                        // of 0 hides all four pairs, and values outside 0 to 4 hide nothing. A count
+                        // left empty hides nothing either, as with no Options row.
+                        insulin = insDR.IsDBNull(0) ? 4 : Convert.ToInt32(insDR.GetValue(0));
                         if (insulin == 0)
                         {
                             BGGridView.Columns[6].Visible = false;
@@ -552,8 +553,9 @@ namespace BgTracker.NET
             SqlCeConnection conn = new SqlCeConnection(connectionString);
             string opts = "SELECT COUNT(*) from Options where PatientID = @PatientID";
             SqlCeCommand sqlOpts = new SqlCeCommand(opts, conn);
-            // The key is the selected item's text, the same PatientID the load queries use.
-            sqlOpts.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+            // The key is the same PatientID the load queries use: the selected item's text, and
+            // an empty ID for index 0.
+            sqlOpts.Parameters.AddWithValue("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString());
             conn.Open();
             SqlCeDataReader oDR = sqlOpts.ExecuteReader();
             // COUNT(*) returns a single row, so this loop runs once and RecFound holds the number
@@ -570,7 +572,7 @@ namespace BgTracker.NET
                 string options = "INSERT INTO OPTIONS values (@PatientID, @HighBG, @LowBG, @HighSyst, @LowSyst, @HighDias, @LowDias, @Measurement, @Insulins, @Method)";
                 SqlCeCommand run = new SqlCeCommand(options, conn);
                 conn.Open();
-                run.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+                run.Parameters.AddWithValue("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString());
                 run.Parameters.AddWithValue("HighBG", highBG);
                 run.Parameters.AddWithValue("LowBG", LowBG);
                 run.Parameters.AddWithValue("HighSyst", HighSystolic);
@@ -590,7 +592,7 @@ namespace BgTracker.NET
                 string options = "UPDATE OPTIONS set High = @HighBG, Low = @LowBG, BPSHigh = @HighSyst, BPSLow = @LowSyst, BPDHigh = @HighDias, BPDLow = @LowDias, Measurement = @Measurement, Insulins = @Insulins, Method = @Method where PatientID = @PatientID";
                 SqlCeCommand run = new SqlCeCommand(options, conn);
                 conn.Open();
-                run.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+                run.Parameters.AddWithValue("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString());
                 run.Parameters.AddWithValue("HighBG", highBG);
                 run.Parameters.AddWithValue("LowBG", LowBG);
                 run.Parameters.AddWithValue("HighSyst", HighSystolic);

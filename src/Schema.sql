@@ -32,7 +32,7 @@ CREATE TABLE FoodTable (
 
 CREATE TABLE Pump (
     RecID integer PRIMARY KEY AUTOINCREMENT,
-    PatientID nvarchar(11), Date datetime, Times datetime, Readings float, Event nvarchar(50), Events nvarchar(50),
+    PatientID nvarchar(11), Date datetime, Times datetime, Readings float, Event nvarchar(50),
     BasalRate float, Carbs float, MealBolus float, HighBgBolus float, Notes ntext
 );
 

@@ -159,6 +159,11 @@ namespace BgTracker.NET.Tests
             Assert.Equal(new[] { "Patient record updated." }, messages);
             DataRow row = Query("SELECT PName, DPhone, PPhone, EDoctor FROM Patient").Rows[0];
             Assert.Equal(new object[] { "Ann Jones", "(216) 555-1234", "", "Dr. Who" }, row.ItemArray);
+
+            // With no patient chosen there is no record to update, and the user is told so.
+            BaseForm none = new BaseForm();
+            none.Show();
+            Assert.Equal(new[] { "The Patient record did not update: no patient record has this PatientID." }, Dialogs(() => Click(none, "btnUpdate")));
         }
 
         [Fact]
@@ -170,11 +175,13 @@ namespace BgTracker.NET.Tests
             BaseForm form = Choose("111-11-1111");
             Get<TextBox>(form, "txtHighBG").Text = "180";
             Get<TextBox>(form, "txtLowBG").Text = "70";
-            Get<ComboBox>(form, "cbInsulins").SelectedItem = "2";
             Get<ComboBox>(form, "cbMethod").SelectedItem = "Food Exchanges";
             Get<ComboBox>(form, "cbMeasurement").SelectedItem = "mg/dl";
 
+            // The insulin count is left unset at first: an empty count hides no insulin column.
             var first = Dialogs(() => Click(form, "btnSaveOptions"));
+            Assert.True(Get<DataGridView>(form, "BGGridView").Columns.Cast<DataGridViewColumn>().All(c => c.Visible));
+            Get<ComboBox>(form, "cbInsulins").SelectedItem = "2";
             Get<TextBox>(form, "txtHighBG").Text = "200";
             var second = Dialogs(() => Click(form, "btnSaveOptions"));
 

@@ -36,13 +36,19 @@ namespace BgTracker.NET.Tests
             return grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
         }
 
+        /// <summary>A second, older row of the patient's, which the edit of the first must leave alone.</summary>
+        private static void AddOlderRow(string table)
+        {
+            Execute("INSERT INTO " + table + " (PatientID, Date) VALUES (@p0, @p1)", Patient, Day.AddDays(-1));
+        }
+
         private static void Delete(BaseForm form, string grid, string table)
         {
             var messages = Dialogs(() => CellClick(Get<DataGridView>(form, grid), 1, 0), DialogResult.Yes);
 
             Assert.Equal(new[] { "Are you sure to delete this item ??", "Record ID 1 has been deleted." }, messages);
-            Assert.Equal(0, Query("SELECT * FROM " + table).Rows.Count);
-            Assert.Equal(0, Rows(Get<DataGridView>(form, grid)));
+            Assert.Equal(new object[] { Day.AddDays(-1) }, Query("SELECT Date FROM " + table).Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(1, Rows(Get<DataGridView>(form, grid)));
         }
 
         [Fact]
@@ -53,6 +59,7 @@ namespace BgTracker.NET.Tests
             Assert.Equal(new object[] { Day, 120.0, 4.5, DBNull.Value }, new[] { row[0], row[2], row[3], row[4] });
             Assert.Equal(Time.TimeOfDay, ((DateTime)row[1]).TimeOfDay);
 
+            AddOlderRow("BgData");
             CellClick(Get<DataGridView>(form, "BGGridView"), 0, 0);
             Assert.False(Get<Button>(form, "btnInsertBG").Visible);
             Assert.Equal("120", Get<TextBox>(form, "txtBGReadingEdit").Text);
@@ -64,7 +71,7 @@ namespace BgTracker.NET.Tests
             Assert.Equal(135.0, Get<DataGridView>(form, "BGGridView")["Readings", 0].Value);
 
             Dialogs(() => CellClick(Get<DataGridView>(form, "BGGridView"), 1, 0), DialogResult.No);
-            Assert.Equal(1, Query("SELECT * FROM BgData").Rows.Count);
+            Assert.Equal(2, Query("SELECT * FROM BgData").Rows.Count);
             Delete(form, "BGGridView", "BgData");
         }
 
@@ -74,6 +81,7 @@ namespace BgTracker.NET.Tests
             BaseForm form = Insert("btnInsertBP", "btnBPInsert", "dtpBPDateIns", "dtpBPTimeIns", "txtBPSysIns", "130", "txtBPDiaIns", "85");
             Assert.Equal(new object[] { Day, 130.0, 85.0 }, Query("SELECT Date, Systolic, Diastolic FROM Bp").Rows[0].ItemArray);
 
+            AddOlderRow("Bp");
             CellClick(Get<DataGridView>(form, "BPGridView"), 0, 0);
             Click(form, "btnBPEditCancel");
             Assert.True(Get<Button>(form, "btnInsertBP").Visible);
@@ -94,6 +102,7 @@ namespace BgTracker.NET.Tests
             BaseForm form = Insert("btnInsertFood", "btnFoodInsert", "dtpDateFoodIns", "dtpTimeFoodIns", "txtCaloriesFoodIns", "650", "txtBreadExFoodIns", "2");
             Assert.Equal(new object[] { Day, 2.0, 650.0 }, Query("SELECT Date, BreadExchange, Calories FROM FoodTable").Rows[0].ItemArray);
 
+            AddOlderRow("FoodTable");
             CellClick(Get<DataGridView>(form, "FoodGridView"), 0, 0);
             Assert.Equal(Time.TimeOfDay, Get<DateTimePicker>(form, "dtpTimeFoodEdit").Value.TimeOfDay);
             Get<TextBox>(form, "txtCaloriesFoodEdit").Text = "700";
@@ -111,13 +120,15 @@ namespace BgTracker.NET.Tests
             BaseForm form = Insert("btnInsertIP", "btnIPInsert", "dtpDateIPIns", "dtpTimeIPIns", "txtReadingIPIns", "110", "txtBasalRateIPIns", "0.8");
             Assert.Equal(new object[] { Day, 110.0, 0.8 }, Query("SELECT Date, Readings, BasalRate FROM Pump").Rows[0].ItemArray);
 
+            AddOlderRow("Pump");
             CellClick(Get<DataGridView>(form, "InsPumpGridView"), 0, 0);
             Assert.Equal("0.8", Get<TextBox>(form, "txtBasalRateIPEdit").Text);
             Get<TextBox>(form, "txtBasalRateIPEdit").Text = "1.2";
+            Get<TextBox>(form, "txtReadingIPEdit").Text = "115";
             Dialogs(() => Click(form, "btnIPEdit"));
 
             Assert.True(Get<Button>(form, "btnInsertIP").Visible);
-            Assert.Equal(1.2, Query("SELECT BasalRate FROM Pump").Rows[0][0]);
+            Assert.Equal(new object[] { 115.0, 1.2 }, Query("SELECT Readings, BasalRate FROM Pump").Rows[0].ItemArray);
             Assert.Equal(1.2, Get<DataGridView>(form, "InsPumpGridView")["BasalRate", 0].Value);
             Delete(form, "InsPumpGridView", "Pump");
         }
