@@ -555,7 +555,8 @@ namespace BgTracker.NET
             SqlCeCommand sqlOpts = new SqlCeCommand(opts, conn);
             // The key is the same PatientID the load queries use: the selected item's text, and
             // an empty ID for index 0.
-            sqlOpts.Parameters.AddWithValue("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString());
+            string patientID = cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString();
+            sqlOpts.Parameters.AddWithValue("PatientID", patientID);
             conn.Open();
             SqlCeDataReader oDR = sqlOpts.ExecuteReader();
             // COUNT(*) returns a single row, so this loop runs once and RecFound holds the number
@@ -572,7 +573,7 @@ namespace BgTracker.NET
                 string options = "INSERT INTO OPTIONS values (@PatientID, @HighBG, @LowBG, @HighSyst, @LowSyst, @HighDias, @LowDias, @Measurement, @Insulins, @Method)";
                 SqlCeCommand run = new SqlCeCommand(options, conn);
                 conn.Open();
-                run.Parameters.AddWithValue("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString());
+                run.Parameters.AddWithValue("PatientID", patientID);
                 run.Parameters.AddWithValue("HighBG", highBG);
                 run.Parameters.AddWithValue("LowBG", LowBG);
                 run.Parameters.AddWithValue("HighSyst", HighSystolic);
@@ -592,7 +593,7 @@ namespace BgTracker.NET
                 string options = "UPDATE OPTIONS set High = @HighBG, Low = @LowBG, BPSHigh = @HighSyst, BPSLow = @LowSyst, BPDHigh = @HighDias, BPDLow = @LowDias, Measurement = @Measurement, Insulins = @Insulins, Method = @Method where PatientID = @PatientID";
                 SqlCeCommand run = new SqlCeCommand(options, conn);
                 conn.Open();
-                run.Parameters.AddWithValue("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString());
+                run.Parameters.AddWithValue("PatientID", patientID);
                 run.Parameters.AddWithValue("HighBG", highBG);
                 run.Parameters.AddWithValue("LowBG", LowBG);
                 run.Parameters.AddWithValue("HighSyst", HighSystolic);
