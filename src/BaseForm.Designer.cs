@@ -234,7 +234,7 @@ namespace BgTracker.NET
     		this.Profiles = new System.Windows.Forms.TabPage();
     		this.btnUpdate = new System.Windows.Forms.Button();
     		this.EditProfile = new System.Windows.Forms.TabControl();
-    		this.tabPage1 = new System.Windows.Forms.TabPage();
+    		this.PatientData = new System.Windows.Forms.TabPage();
     		this.txtPZip = new System.Windows.Forms.MaskedTextBox();
     		this.txtPPhone = new System.Windows.Forms.MaskedTextBox();
     		this.label9 = new System.Windows.Forms.Label();
@@ -251,7 +251,7 @@ namespace BgTracker.NET
     		this.txtPAddress = new System.Windows.Forms.TextBox();
     		this.label16 = new System.Windows.Forms.Label();
     		this.txtPname = new System.Windows.Forms.TextBox();
-    		this.tabPage2 = new System.Windows.Forms.TabPage();
+    		this.DoctorData = new System.Windows.Forms.TabPage();
     		this.txtDfax = new System.Windows.Forms.MaskedTextBox();
     		this.txtDzip = new System.Windows.Forms.MaskedTextBox();
     		this.txtDphone = new System.Windows.Forms.MaskedTextBox();
@@ -268,7 +268,7 @@ namespace BgTracker.NET
     		this.txtDaddress = new System.Windows.Forms.TextBox();
     		this.label24 = new System.Windows.Forms.Label();
     		this.txtDname = new System.Windows.Forms.TextBox();
-    		this.tabPage3 = new System.Windows.Forms.TabPage();
+    		this.EndocrinologistData = new System.Windows.Forms.TabPage();
     		this.txtEfax = new System.Windows.Forms.MaskedTextBox();
     		this.txtEzip = new System.Windows.Forms.MaskedTextBox();
     		this.txtEphone = new System.Windows.Forms.MaskedTextBox();
@@ -285,10 +285,10 @@ namespace BgTracker.NET
     		this.txtEAddress = new System.Windows.Forms.TextBox();
     		this.label32 = new System.Windows.Forms.Label();
     		this.txtEName = new System.Windows.Forms.TextBox();
-    		this.button1 = new System.Windows.Forms.Button();
+    		this.btnClose = new System.Windows.Forms.Button();
     		this.btnAbout = new System.Windows.Forms.Button();
-    		this.radioButton1 = new System.Windows.Forms.RadioButton();
-    		this.radioButton2 = new System.Windows.Forms.RadioButton();
+    		this.rbNewestFirst = new System.Windows.Forms.RadioButton();
+    		this.rbOldestFirst = new System.Windows.Forms.RadioButton();
     		this.tabControl1.SuspendLayout();
     		this.Glucose.SuspendLayout();
     		this.pnlEditBg.SuspendLayout();
@@ -309,9 +309,9 @@ namespace BgTracker.NET
     		this.Options.SuspendLayout();
     		this.Profiles.SuspendLayout();
     		this.EditProfile.SuspendLayout();
-    		this.tabPage1.SuspendLayout();
-    		this.tabPage2.SuspendLayout();
-    		this.tabPage3.SuspendLayout();
+    		this.PatientData.SuspendLayout();
+    		this.DoctorData.SuspendLayout();
+    		this.EndocrinologistData.SuspendLayout();
     		this.SuspendLayout();
     		// 
     		// cbPatientID
@@ -2580,44 +2580,44 @@ namespace BgTracker.NET
     		this.btnUpdate.TabIndex = 1;
     		this.btnUpdate.Text = "Update Patient Record";
     		this.btnUpdate.UseVisualStyleBackColor = true;
-    		this.btnUpdate.Click += new System.EventHandler(this.button2_Click);
+    		this.btnUpdate.Click += new System.EventHandler(this.btnUpdate_Click);
     		// 
     		// EditProfile
     		// 
-    		this.EditProfile.Controls.Add(this.tabPage1);
-    		this.EditProfile.Controls.Add(this.tabPage2);
-    		this.EditProfile.Controls.Add(this.tabPage3);
+    		this.EditProfile.Controls.Add(this.PatientData);
+    		this.EditProfile.Controls.Add(this.DoctorData);
+    		this.EditProfile.Controls.Add(this.EndocrinologistData);
     		this.EditProfile.Location = new System.Drawing.Point(7, 7);
     		this.EditProfile.Name = "EditProfile";
     		this.EditProfile.SelectedIndex = 0;
     		this.EditProfile.Size = new System.Drawing.Size(911, 379);
     		this.EditProfile.TabIndex = 0;
     		// 
-    		// tabPage1
+    		// PatientData
     		// 
-    		this.tabPage1.Controls.Add(this.txtPZip);
-    		this.tabPage1.Controls.Add(this.txtPPhone);
-    		this.tabPage1.Controls.Add(this.label9);
-    		this.tabPage1.Controls.Add(this.txtPnotes);
-    		this.tabPage1.Controls.Add(this.label10);
-    		this.tabPage1.Controls.Add(this.txtPMeds);
-    		this.tabPage1.Controls.Add(this.label11);
-    		this.tabPage1.Controls.Add(this.label12);
-    		this.tabPage1.Controls.Add(this.label13);
-    		this.tabPage1.Controls.Add(this.txtPState);
-    		this.tabPage1.Controls.Add(this.label14);
-    		this.tabPage1.Controls.Add(this.txtPcity);
-    		this.tabPage1.Controls.Add(this.label15);
-    		this.tabPage1.Controls.Add(this.txtPAddress);
-    		this.tabPage1.Controls.Add(this.label16);
-    		this.tabPage1.Controls.Add(this.txtPname);
-    		this.tabPage1.Location = new System.Drawing.Point(4, 22);
-    		this.tabPage1.Name = "tabPage1";
-    		this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-    		this.tabPage1.Size = new System.Drawing.Size(903, 353);
-    		this.tabPage1.TabIndex = 0;
-    		this.tabPage1.Text = "Patient Data";
-    		this.tabPage1.UseVisualStyleBackColor = true;
+    		this.PatientData.Controls.Add(this.txtPZip);
+    		this.PatientData.Controls.Add(this.txtPPhone);
+    		this.PatientData.Controls.Add(this.label9);
+    		this.PatientData.Controls.Add(this.txtPnotes);
+    		this.PatientData.Controls.Add(this.label10);
+    		this.PatientData.Controls.Add(this.txtPMeds);
+    		this.PatientData.Controls.Add(this.label11);
+    		this.PatientData.Controls.Add(this.label12);
+    		this.PatientData.Controls.Add(this.label13);
+    		this.PatientData.Controls.Add(this.txtPState);
+    		this.PatientData.Controls.Add(this.label14);
+    		this.PatientData.Controls.Add(this.txtPcity);
+    		this.PatientData.Controls.Add(this.label15);
+    		this.PatientData.Controls.Add(this.txtPAddress);
+    		this.PatientData.Controls.Add(this.label16);
+    		this.PatientData.Controls.Add(this.txtPname);
+    		this.PatientData.Location = new System.Drawing.Point(4, 22);
+    		this.PatientData.Name = "PatientData";
+    		this.PatientData.Padding = new System.Windows.Forms.Padding(3);
+    		this.PatientData.Size = new System.Drawing.Size(903, 353);
+    		this.PatientData.TabIndex = 0;
+    		this.PatientData.Text = "Patient Data";
+    		this.PatientData.UseVisualStyleBackColor = true;
     		// 
     		// txtPZip
     		// 
@@ -2751,31 +2751,31 @@ namespace BgTracker.NET
     		this.txtPname.Size = new System.Drawing.Size(476, 20);
     		this.txtPname.TabIndex = 37;
     		// 
-    		// tabPage2
+    		// DoctorData
     		// 
-    		this.tabPage2.Controls.Add(this.txtDfax);
-    		this.tabPage2.Controls.Add(this.txtDzip);
-    		this.tabPage2.Controls.Add(this.txtDphone);
-    		this.tabPage2.Controls.Add(this.label17);
-    		this.tabPage2.Controls.Add(this.txtDnotes);
-    		this.tabPage2.Controls.Add(this.label18);
-    		this.tabPage2.Controls.Add(this.label19);
-    		this.tabPage2.Controls.Add(this.label20);
-    		this.tabPage2.Controls.Add(this.label21);
-    		this.tabPage2.Controls.Add(this.txtDstate);
-    		this.tabPage2.Controls.Add(this.label22);
-    		this.tabPage2.Controls.Add(this.txtDcity);
-    		this.tabPage2.Controls.Add(this.label23);
-    		this.tabPage2.Controls.Add(this.txtDaddress);
-    		this.tabPage2.Controls.Add(this.label24);
-    		this.tabPage2.Controls.Add(this.txtDname);
-    		this.tabPage2.Location = new System.Drawing.Point(4, 22);
-    		this.tabPage2.Name = "tabPage2";
-    		this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
-    		this.tabPage2.Size = new System.Drawing.Size(903, 353);
-    		this.tabPage2.TabIndex = 1;
-    		this.tabPage2.Text = "Doctor Data";
-    		this.tabPage2.UseVisualStyleBackColor = true;
+    		this.DoctorData.Controls.Add(this.txtDfax);
+    		this.DoctorData.Controls.Add(this.txtDzip);
+    		this.DoctorData.Controls.Add(this.txtDphone);
+    		this.DoctorData.Controls.Add(this.label17);
+    		this.DoctorData.Controls.Add(this.txtDnotes);
+    		this.DoctorData.Controls.Add(this.label18);
+    		this.DoctorData.Controls.Add(this.label19);
+    		this.DoctorData.Controls.Add(this.label20);
+    		this.DoctorData.Controls.Add(this.label21);
+    		this.DoctorData.Controls.Add(this.txtDstate);
+    		this.DoctorData.Controls.Add(this.label22);
+    		this.DoctorData.Controls.Add(this.txtDcity);
+    		this.DoctorData.Controls.Add(this.label23);
+    		this.DoctorData.Controls.Add(this.txtDaddress);
+    		this.DoctorData.Controls.Add(this.label24);
+    		this.DoctorData.Controls.Add(this.txtDname);
+    		this.DoctorData.Location = new System.Drawing.Point(4, 22);
+    		this.DoctorData.Name = "DoctorData";
+    		this.DoctorData.Padding = new System.Windows.Forms.Padding(3);
+    		this.DoctorData.Size = new System.Drawing.Size(903, 353);
+    		this.DoctorData.TabIndex = 1;
+    		this.DoctorData.Text = "Doctor Data";
+    		this.DoctorData.UseVisualStyleBackColor = true;
     		// 
     		// txtDfax
     		// 
@@ -2909,31 +2909,31 @@ namespace BgTracker.NET
     		this.txtDname.Size = new System.Drawing.Size(476, 20);
     		this.txtDname.TabIndex = 57;
     		// 
-    		// tabPage3
+    		// EndocrinologistData
     		// 
-    		this.tabPage3.Controls.Add(this.txtEfax);
-    		this.tabPage3.Controls.Add(this.txtEzip);
-    		this.tabPage3.Controls.Add(this.txtEphone);
-    		this.tabPage3.Controls.Add(this.label25);
-    		this.tabPage3.Controls.Add(this.txtENotes);
-    		this.tabPage3.Controls.Add(this.label26);
-    		this.tabPage3.Controls.Add(this.label27);
-    		this.tabPage3.Controls.Add(this.label28);
-    		this.tabPage3.Controls.Add(this.label29);
-    		this.tabPage3.Controls.Add(this.txtEState);
-    		this.tabPage3.Controls.Add(this.label30);
-    		this.tabPage3.Controls.Add(this.txtECity);
-    		this.tabPage3.Controls.Add(this.label31);
-    		this.tabPage3.Controls.Add(this.txtEAddress);
-    		this.tabPage3.Controls.Add(this.label32);
-    		this.tabPage3.Controls.Add(this.txtEName);
-    		this.tabPage3.Location = new System.Drawing.Point(4, 22);
-    		this.tabPage3.Name = "tabPage3";
-    		this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
-    		this.tabPage3.Size = new System.Drawing.Size(903, 353);
-    		this.tabPage3.TabIndex = 2;
-    		this.tabPage3.Text = "Endocrynologist Data";
-    		this.tabPage3.UseVisualStyleBackColor = true;
+    		this.EndocrinologistData.Controls.Add(this.txtEfax);
+    		this.EndocrinologistData.Controls.Add(this.txtEzip);
+    		this.EndocrinologistData.Controls.Add(this.txtEphone);
+    		this.EndocrinologistData.Controls.Add(this.label25);
+    		this.EndocrinologistData.Controls.Add(this.txtENotes);
+    		this.EndocrinologistData.Controls.Add(this.label26);
+    		this.EndocrinologistData.Controls.Add(this.label27);
+    		this.EndocrinologistData.Controls.Add(this.label28);
+    		this.EndocrinologistData.Controls.Add(this.label29);
+    		this.EndocrinologistData.Controls.Add(this.txtEState);
+    		this.EndocrinologistData.Controls.Add(this.label30);
+    		this.EndocrinologistData.Controls.Add(this.txtECity);
+    		this.EndocrinologistData.Controls.Add(this.label31);
+    		this.EndocrinologistData.Controls.Add(this.txtEAddress);
+    		this.EndocrinologistData.Controls.Add(this.label32);
+    		this.EndocrinologistData.Controls.Add(this.txtEName);
+    		this.EndocrinologistData.Location = new System.Drawing.Point(4, 22);
+    		this.EndocrinologistData.Name = "EndocrinologistData";
+    		this.EndocrinologistData.Padding = new System.Windows.Forms.Padding(3);
+    		this.EndocrinologistData.Size = new System.Drawing.Size(903, 353);
+    		this.EndocrinologistData.TabIndex = 2;
+    		this.EndocrinologistData.Text = "Endocrynologist Data";
+    		this.EndocrinologistData.UseVisualStyleBackColor = true;
     		// 
     		// txtEfax
     		// 
@@ -3067,15 +3067,15 @@ namespace BgTracker.NET
     		this.txtEName.Size = new System.Drawing.Size(476, 20);
     		this.txtEName.TabIndex = 57;
     		// 
-    		// button1
+    		// btnClose
     		// 
-    		this.button1.Location = new System.Drawing.Point(140, 13);
-    		this.button1.Name = "button1";
-    		this.button1.Size = new System.Drawing.Size(90, 23);
-    		this.button1.TabIndex = 2;
-    		this.button1.Text = "Close Program";
-    		this.button1.UseVisualStyleBackColor = true;
-    		this.button1.Click += new System.EventHandler(this.button1_Click);
+    		this.btnClose.Location = new System.Drawing.Point(140, 13);
+    		this.btnClose.Name = "btnClose";
+    		this.btnClose.Size = new System.Drawing.Size(90, 23);
+    		this.btnClose.TabIndex = 2;
+    		this.btnClose.Text = "Close Program";
+    		this.btnClose.UseVisualStyleBackColor = true;
+    		this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
     		// 
     		// btnAbout
     		// 
@@ -3087,34 +3087,34 @@ namespace BgTracker.NET
     		this.btnAbout.UseVisualStyleBackColor = true;
     		this.btnAbout.Click += new System.EventHandler(this.btnAbout_Click);
     		// 
-    		// radioButton1
+    		// rbNewestFirst
     		// 
-    		this.radioButton1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+    		this.rbNewestFirst.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
 									| System.Windows.Forms.AnchorStyles.Left) 
 									| System.Windows.Forms.AnchorStyles.Right)));
-    		this.radioButton1.AutoSize = true;
-    		this.radioButton1.Checked = true;
-    		this.radioButton1.Location = new System.Drawing.Point(836, 13);
-    		this.radioButton1.Name = "radioButton1";
-    		this.radioButton1.Padding = new System.Windows.Forms.Padding(3);
-    		this.radioButton1.Size = new System.Drawing.Size(89, 23);
-    		this.radioButton1.TabIndex = 4;
-    		this.radioButton1.TabStop = true;
-    		this.radioButton1.Text = "Newest First";
-    		this.radioButton1.UseVisualStyleBackColor = true;
-    		this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+    		this.rbNewestFirst.AutoSize = true;
+    		this.rbNewestFirst.Checked = true;
+    		this.rbNewestFirst.Location = new System.Drawing.Point(836, 13);
+    		this.rbNewestFirst.Name = "rbNewestFirst";
+    		this.rbNewestFirst.Padding = new System.Windows.Forms.Padding(3);
+    		this.rbNewestFirst.Size = new System.Drawing.Size(89, 23);
+    		this.rbNewestFirst.TabIndex = 4;
+    		this.rbNewestFirst.TabStop = true;
+    		this.rbNewestFirst.Text = "Newest First";
+    		this.rbNewestFirst.UseVisualStyleBackColor = true;
+    		this.rbNewestFirst.CheckedChanged += new System.EventHandler(this.rbNewestFirst_CheckedChanged);
     		// 
-    		// radioButton2
+    		// rbOldestFirst
     		// 
-    		this.radioButton2.AutoSize = true;
-    		this.radioButton2.Location = new System.Drawing.Point(836, 37);
-    		this.radioButton2.Name = "radioButton2";
-    		this.radioButton2.Padding = new System.Windows.Forms.Padding(6, 3, 6, 3);
-    		this.radioButton2.Size = new System.Drawing.Size(89, 23);
-    		this.radioButton2.TabIndex = 5;
-    		this.radioButton2.Text = "Oldest First";
-    		this.radioButton2.UseVisualStyleBackColor = true;
-    		this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+    		this.rbOldestFirst.AutoSize = true;
+    		this.rbOldestFirst.Location = new System.Drawing.Point(836, 37);
+    		this.rbOldestFirst.Name = "rbOldestFirst";
+    		this.rbOldestFirst.Padding = new System.Windows.Forms.Padding(6, 3, 6, 3);
+    		this.rbOldestFirst.Size = new System.Drawing.Size(89, 23);
+    		this.rbOldestFirst.TabIndex = 5;
+    		this.rbOldestFirst.Text = "Oldest First";
+    		this.rbOldestFirst.UseVisualStyleBackColor = true;
+    		this.rbOldestFirst.CheckedChanged += new System.EventHandler(this.rbOldestFirst_CheckedChanged);
     		// 
     		// BaseForm
     		// 
@@ -3123,10 +3123,10 @@ namespace BgTracker.NET
     		this.BackgroundImage = global::BgTracker.NET.Properties.Resources.waves;
     		this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
     		this.ClientSize = new System.Drawing.Size(957, 587);
-    		this.Controls.Add(this.radioButton2);
-    		this.Controls.Add(this.radioButton1);
+    		this.Controls.Add(this.rbOldestFirst);
+    		this.Controls.Add(this.rbNewestFirst);
     		this.Controls.Add(this.btnAbout);
-    		this.Controls.Add(this.button1);
+    		this.Controls.Add(this.btnClose);
     		this.Controls.Add(this.tabControl1);
     		this.Controls.Add(this.cbPatientID);
     		this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -3161,12 +3161,12 @@ namespace BgTracker.NET
     		this.Options.PerformLayout();
     		this.Profiles.ResumeLayout(false);
     		this.EditProfile.ResumeLayout(false);
-    		this.tabPage1.ResumeLayout(false);
-    		this.tabPage1.PerformLayout();
-    		this.tabPage2.ResumeLayout(false);
-    		this.tabPage2.PerformLayout();
-    		this.tabPage3.ResumeLayout(false);
-    		this.tabPage3.PerformLayout();
+    		this.PatientData.ResumeLayout(false);
+    		this.PatientData.PerformLayout();
+    		this.DoctorData.ResumeLayout(false);
+    		this.DoctorData.PerformLayout();
+    		this.EndocrinologistData.ResumeLayout(false);
+    		this.EndocrinologistData.PerformLayout();
     		this.ResumeLayout(false);
     		this.PerformLayout();
     	}
@@ -3397,7 +3397,7 @@ namespace BgTracker.NET
     	private System.Windows.Forms.TabPage Profiles;
     	private System.Windows.Forms.Button btnUpdate;
     	private System.Windows.Forms.TabControl EditProfile;
-    	private System.Windows.Forms.TabPage tabPage1;
+    	private System.Windows.Forms.TabPage PatientData;
     	private System.Windows.Forms.MaskedTextBox txtPZip;
     	private System.Windows.Forms.MaskedTextBox txtPPhone;
     	private System.Windows.Forms.Label label9;
@@ -3414,7 +3414,7 @@ namespace BgTracker.NET
     	private System.Windows.Forms.TextBox txtPAddress;
     	private System.Windows.Forms.Label label16;
     	private System.Windows.Forms.TextBox txtPname;
-    	private System.Windows.Forms.TabPage tabPage2;
+    	private System.Windows.Forms.TabPage DoctorData;
     	private System.Windows.Forms.MaskedTextBox txtDfax;
     	private System.Windows.Forms.MaskedTextBox txtDzip;
     	private System.Windows.Forms.MaskedTextBox txtDphone;
@@ -3431,7 +3431,7 @@ namespace BgTracker.NET
     	private System.Windows.Forms.TextBox txtDaddress;
     	private System.Windows.Forms.Label label24;
     	private System.Windows.Forms.TextBox txtDname;
-    	private System.Windows.Forms.TabPage tabPage3;
+    	private System.Windows.Forms.TabPage EndocrinologistData;
     	private System.Windows.Forms.MaskedTextBox txtEfax;
     	private System.Windows.Forms.MaskedTextBox txtEzip;
     	private System.Windows.Forms.MaskedTextBox txtEphone;
@@ -3448,9 +3448,9 @@ namespace BgTracker.NET
     	private System.Windows.Forms.TextBox txtEAddress;
     	private System.Windows.Forms.Label label32;
     	private System.Windows.Forms.TextBox txtEName;
-    	private System.Windows.Forms.Button button1;
+    	private System.Windows.Forms.Button btnClose;
     	private System.Windows.Forms.Button btnAbout;
-    	private System.Windows.Forms.RadioButton radioButton1;
-    	private System.Windows.Forms.RadioButton radioButton2;
+    	private System.Windows.Forms.RadioButton rbNewestFirst;
+    	private System.Windows.Forms.RadioButton rbOldestFirst;
     }
 }

@@ -16,7 +16,7 @@ namespace BgTracker.NET
         /// oldest date first. It also hides the insulin columns the patient's Options row does not
         /// use.
         /// </summary>
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void rbOldestFirst_CheckedChanged(object sender, EventArgs e)
         {
             //Clear the DataGrids
             BGGridView.DataSource = null;

@@ -497,7 +497,7 @@ namespace BgTracker.NET
         /// Saves the patient, doctor and emergency contact details into the Patient row of the
         /// selected PatientID. Blank masked boxes are turned into empty strings first.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnUpdate_Click(object sender, EventArgs e)
         {
             if (pname == null)
             {
@@ -728,7 +728,7 @@ namespace BgTracker.NET
         /// hidden. CheckedChanged fires on uncheck as well as check, so this runs whenever the
         /// button flips either way.
         /// </summary>
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rbNewestFirst_CheckedChanged(object sender, EventArgs e)
         {
             BGGridView.DataSource = null;
             BPGridView.DataSource = null;

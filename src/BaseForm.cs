@@ -56,8 +56,8 @@ namespace BgTracker.NET
             // a patient ID to load.
             if (cbPatientID.SelectedIndex > 0)
             {
-                radioButton1.Visible = false;
-                radioButton2.Visible = false;
+                rbNewestFirst.Visible = false;
+                rbOldestFirst.Visible = false;
                 // Both tabs are removed first and added back further down. This keeps each page in
                 // the control only once and places Options before Profiles at the end of the tab
                 // strip. Choosing index 1 leaves them removed.
@@ -74,8 +74,8 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    radioButton1.Visible = true;
-                    radioButton2.Visible = true;
+                    rbNewestFirst.Visible = true;
+                    rbOldestFirst.Visible = true;
                     // Mono rebuilds a bound grid's columns when the grid's handle is made, which for a
                     // grid on a tab page not yet shown is when that page is first opened, and the
                     // date formats and hidden columns set below would be lost. Opening each page
@@ -483,7 +483,7 @@ namespace BgTracker.NET
         /// <summary>
         /// This ends the whole application, not only this form.
         /// </summary>
-        private void button1_Click(object sender, System.EventArgs e)
+        private void btnClose_Click(object sender, System.EventArgs e)
         {
             // This window may run inside ShowDialog calls (Create Patient Record opens a new main
             // window). Under Mono, Application.Exit() ends only the innermost modal loop and the

@@ -17,7 +17,7 @@ namespace BgTracker.NET
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CreatePatientRecord));
             this.tabControl1 = new System.Windows.Forms.TabControl();
-            this.PatientData1 = new System.Windows.Forms.TabPage();
+            this.PatientData = new System.Windows.Forms.TabPage();
             this.txtPZip = new System.Windows.Forms.MaskedTextBox();
             this.txtPPhone = new System.Windows.Forms.MaskedTextBox();
             this.label9 = new System.Windows.Forms.Label();
@@ -36,7 +36,7 @@ namespace BgTracker.NET
             this.txtPname = new System.Windows.Forms.TextBox();
             this.txtPatientID = new System.Windows.Forms.MaskedTextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.PatientData2 = new System.Windows.Forms.TabPage();
+            this.DoctorData = new System.Windows.Forms.TabPage();
             this.txtDfax = new System.Windows.Forms.MaskedTextBox();
             this.txtDzip = new System.Windows.Forms.MaskedTextBox();
             this.txtDphone = new System.Windows.Forms.MaskedTextBox();
@@ -53,7 +53,7 @@ namespace BgTracker.NET
             this.txtDaddress = new System.Windows.Forms.TextBox();
             this.label17 = new System.Windows.Forms.Label();
             this.txtDname = new System.Windows.Forms.TextBox();
-            this.PatientData3 = new System.Windows.Forms.TabPage();
+            this.EndocrinologistData = new System.Windows.Forms.TabPage();
             this.txtEfax = new System.Windows.Forms.MaskedTextBox();
             this.txtEzip = new System.Windows.Forms.MaskedTextBox();
             this.txtEphone = new System.Windows.Forms.MaskedTextBox();
@@ -71,52 +71,52 @@ namespace BgTracker.NET
             this.label25 = new System.Windows.Forms.Label();
             this.txtEname = new System.Windows.Forms.TextBox();
             this.btnCreate = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.tabControl1.SuspendLayout();
-            this.PatientData1.SuspendLayout();
-            this.PatientData2.SuspendLayout();
-            this.PatientData3.SuspendLayout();
+            this.PatientData.SuspendLayout();
+            this.DoctorData.SuspendLayout();
+            this.EndocrinologistData.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabControl1
             // 
-            this.tabControl1.Controls.Add(this.PatientData1);
-            this.tabControl1.Controls.Add(this.PatientData2);
-            this.tabControl1.Controls.Add(this.PatientData3);
+            this.tabControl1.Controls.Add(this.PatientData);
+            this.tabControl1.Controls.Add(this.DoctorData);
+            this.tabControl1.Controls.Add(this.EndocrinologistData);
             this.tabControl1.Location = new System.Drawing.Point(13, 13);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(869, 433);
             this.tabControl1.TabIndex = 0;
             // 
-            // PatientData1
+            // PatientData
             // 
-            this.PatientData1.Controls.Add(this.txtPZip);
-            this.PatientData1.Controls.Add(this.txtPPhone);
-            this.PatientData1.Controls.Add(this.label9);
-            this.PatientData1.Controls.Add(this.txtPnotes);
-            this.PatientData1.Controls.Add(this.label8);
-            this.PatientData1.Controls.Add(this.txtPMeds);
-            this.PatientData1.Controls.Add(this.label7);
-            this.PatientData1.Controls.Add(this.label6);
-            this.PatientData1.Controls.Add(this.label5);
-            this.PatientData1.Controls.Add(this.txtPState);
-            this.PatientData1.Controls.Add(this.label4);
-            this.PatientData1.Controls.Add(this.txtPcity);
-            this.PatientData1.Controls.Add(this.label3);
-            this.PatientData1.Controls.Add(this.txtPAddress);
-            this.PatientData1.Controls.Add(this.label2);
-            this.PatientData1.Controls.Add(this.txtPname);
-            this.PatientData1.Controls.Add(this.txtPatientID);
-            this.PatientData1.Controls.Add(this.label1);
-            this.PatientData1.Location = new System.Drawing.Point(4, 22);
-            this.PatientData1.Name = "PatientData1";
-            this.PatientData1.Padding = new System.Windows.Forms.Padding(3);
-            this.PatientData1.Size = new System.Drawing.Size(861, 407);
-            this.PatientData1.TabIndex = 0;
-            this.PatientData1.Text = "Patient Data";
-            this.PatientData1.UseVisualStyleBackColor = true;
+            this.PatientData.Controls.Add(this.txtPZip);
+            this.PatientData.Controls.Add(this.txtPPhone);
+            this.PatientData.Controls.Add(this.label9);
+            this.PatientData.Controls.Add(this.txtPnotes);
+            this.PatientData.Controls.Add(this.label8);
+            this.PatientData.Controls.Add(this.txtPMeds);
+            this.PatientData.Controls.Add(this.label7);
+            this.PatientData.Controls.Add(this.label6);
+            this.PatientData.Controls.Add(this.label5);
+            this.PatientData.Controls.Add(this.txtPState);
+            this.PatientData.Controls.Add(this.label4);
+            this.PatientData.Controls.Add(this.txtPcity);
+            this.PatientData.Controls.Add(this.label3);
+            this.PatientData.Controls.Add(this.txtPAddress);
+            this.PatientData.Controls.Add(this.label2);
+            this.PatientData.Controls.Add(this.txtPname);
+            this.PatientData.Controls.Add(this.txtPatientID);
+            this.PatientData.Controls.Add(this.label1);
+            this.PatientData.Location = new System.Drawing.Point(4, 22);
+            this.PatientData.Name = "PatientData";
+            this.PatientData.Padding = new System.Windows.Forms.Padding(3);
+            this.PatientData.Size = new System.Drawing.Size(861, 407);
+            this.PatientData.TabIndex = 0;
+            this.PatientData.Text = "Patient Data";
+            this.PatientData.UseVisualStyleBackColor = true;
             // 
             // txtPZip
             // 
@@ -276,31 +276,31 @@ namespace BgTracker.NET
             this.label1.TabIndex = 21;
             this.label1.Text = "Patient ID";
             // 
-            // PatientData2
+            // DoctorData
             // 
-            this.PatientData2.Controls.Add(this.txtDfax);
-            this.PatientData2.Controls.Add(this.txtDzip);
-            this.PatientData2.Controls.Add(this.txtDphone);
-            this.PatientData2.Controls.Add(this.label10);
-            this.PatientData2.Controls.Add(this.txtDnotes);
-            this.PatientData2.Controls.Add(this.label11);
-            this.PatientData2.Controls.Add(this.label12);
-            this.PatientData2.Controls.Add(this.label13);
-            this.PatientData2.Controls.Add(this.label14);
-            this.PatientData2.Controls.Add(this.txtDstate);
-            this.PatientData2.Controls.Add(this.label15);
-            this.PatientData2.Controls.Add(this.txtDcity);
-            this.PatientData2.Controls.Add(this.label16);
-            this.PatientData2.Controls.Add(this.txtDaddress);
-            this.PatientData2.Controls.Add(this.label17);
-            this.PatientData2.Controls.Add(this.txtDname);
-            this.PatientData2.Location = new System.Drawing.Point(4, 22);
-            this.PatientData2.Name = "PatientData2";
-            this.PatientData2.Padding = new System.Windows.Forms.Padding(3);
-            this.PatientData2.Size = new System.Drawing.Size(861, 407);
-            this.PatientData2.TabIndex = 1;
-            this.PatientData2.Text = "Doctor Data";
-            this.PatientData2.UseVisualStyleBackColor = true;
+            this.DoctorData.Controls.Add(this.txtDfax);
+            this.DoctorData.Controls.Add(this.txtDzip);
+            this.DoctorData.Controls.Add(this.txtDphone);
+            this.DoctorData.Controls.Add(this.label10);
+            this.DoctorData.Controls.Add(this.txtDnotes);
+            this.DoctorData.Controls.Add(this.label11);
+            this.DoctorData.Controls.Add(this.label12);
+            this.DoctorData.Controls.Add(this.label13);
+            this.DoctorData.Controls.Add(this.label14);
+            this.DoctorData.Controls.Add(this.txtDstate);
+            this.DoctorData.Controls.Add(this.label15);
+            this.DoctorData.Controls.Add(this.txtDcity);
+            this.DoctorData.Controls.Add(this.label16);
+            this.DoctorData.Controls.Add(this.txtDaddress);
+            this.DoctorData.Controls.Add(this.label17);
+            this.DoctorData.Controls.Add(this.txtDname);
+            this.DoctorData.Location = new System.Drawing.Point(4, 22);
+            this.DoctorData.Name = "DoctorData";
+            this.DoctorData.Padding = new System.Windows.Forms.Padding(3);
+            this.DoctorData.Size = new System.Drawing.Size(861, 407);
+            this.DoctorData.TabIndex = 1;
+            this.DoctorData.Text = "Doctor Data";
+            this.DoctorData.UseVisualStyleBackColor = true;
             // 
             // txtDfax
             // 
@@ -442,31 +442,31 @@ namespace BgTracker.NET
             this.txtDname.TabIndex = 39;
             this.txtDname.TextChanged += new System.EventHandler(this.txtDname_TextChanged);
             // 
-            // PatientData3
+            // EndocrinologistData
             // 
-            this.PatientData3.Controls.Add(this.txtEfax);
-            this.PatientData3.Controls.Add(this.txtEzip);
-            this.PatientData3.Controls.Add(this.txtEphone);
-            this.PatientData3.Controls.Add(this.label18);
-            this.PatientData3.Controls.Add(this.txtEnotes);
-            this.PatientData3.Controls.Add(this.label19);
-            this.PatientData3.Controls.Add(this.label20);
-            this.PatientData3.Controls.Add(this.label21);
-            this.PatientData3.Controls.Add(this.label22);
-            this.PatientData3.Controls.Add(this.txtEstate);
-            this.PatientData3.Controls.Add(this.label23);
-            this.PatientData3.Controls.Add(this.txtEcity);
-            this.PatientData3.Controls.Add(this.label24);
-            this.PatientData3.Controls.Add(this.txtEaddress);
-            this.PatientData3.Controls.Add(this.label25);
-            this.PatientData3.Controls.Add(this.txtEname);
-            this.PatientData3.Location = new System.Drawing.Point(4, 22);
-            this.PatientData3.Name = "PatientData3";
-            this.PatientData3.Padding = new System.Windows.Forms.Padding(3);
-            this.PatientData3.Size = new System.Drawing.Size(861, 407);
-            this.PatientData3.TabIndex = 2;
-            this.PatientData3.Text = "Endocrynologist Data";
-            this.PatientData3.UseVisualStyleBackColor = true;
+            this.EndocrinologistData.Controls.Add(this.txtEfax);
+            this.EndocrinologistData.Controls.Add(this.txtEzip);
+            this.EndocrinologistData.Controls.Add(this.txtEphone);
+            this.EndocrinologistData.Controls.Add(this.label18);
+            this.EndocrinologistData.Controls.Add(this.txtEnotes);
+            this.EndocrinologistData.Controls.Add(this.label19);
+            this.EndocrinologistData.Controls.Add(this.label20);
+            this.EndocrinologistData.Controls.Add(this.label21);
+            this.EndocrinologistData.Controls.Add(this.label22);
+            this.EndocrinologistData.Controls.Add(this.txtEstate);
+            this.EndocrinologistData.Controls.Add(this.label23);
+            this.EndocrinologistData.Controls.Add(this.txtEcity);
+            this.EndocrinologistData.Controls.Add(this.label24);
+            this.EndocrinologistData.Controls.Add(this.txtEaddress);
+            this.EndocrinologistData.Controls.Add(this.label25);
+            this.EndocrinologistData.Controls.Add(this.txtEname);
+            this.EndocrinologistData.Location = new System.Drawing.Point(4, 22);
+            this.EndocrinologistData.Name = "EndocrinologistData";
+            this.EndocrinologistData.Padding = new System.Windows.Forms.Padding(3);
+            this.EndocrinologistData.Size = new System.Drawing.Size(861, 407);
+            this.EndocrinologistData.TabIndex = 2;
+            this.EndocrinologistData.Text = "Endocrynologist Data";
+            this.EndocrinologistData.UseVisualStyleBackColor = true;
             // 
             // txtEfax
             // 
@@ -618,25 +618,25 @@ namespace BgTracker.NET
             this.btnCreate.UseVisualStyleBackColor = true;
             this.btnCreate.Click += new System.EventHandler(this.btnCreate_Click);
             // 
-            // button1
+            // btnCancel
             // 
-            this.button1.Location = new System.Drawing.Point(145, 448);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 2;
-            this.button1.Text = "Cancel";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnCancel.Location = new System.Drawing.Point(145, 448);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 2;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
-            // button2
+            // btnClose
             // 
-            this.button2.Location = new System.Drawing.Point(227, 448);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(107, 23);
-            this.button2.TabIndex = 3;
-            this.button2.Text = "Close Program";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnClose.Location = new System.Drawing.Point(227, 448);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(107, 23);
+            this.btnClose.TabIndex = 3;
+            this.btnClose.Text = "Close Program";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // CreatePatientRecord
             // 
@@ -644,26 +644,26 @@ namespace BgTracker.NET
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = global::BgTracker.NET.Properties.Resources.waves;
             this.ClientSize = new System.Drawing.Size(894, 474);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnCreate);
             this.Controls.Add(this.tabControl1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "CreatePatientRecord";
             this.Text = "Create Patient Record";
             this.tabControl1.ResumeLayout(false);
-            this.PatientData1.ResumeLayout(false);
-            this.PatientData1.PerformLayout();
-            this.PatientData2.ResumeLayout(false);
-            this.PatientData2.PerformLayout();
-            this.PatientData3.ResumeLayout(false);
-            this.PatientData3.PerformLayout();
+            this.PatientData.ResumeLayout(false);
+            this.PatientData.PerformLayout();
+            this.DoctorData.ResumeLayout(false);
+            this.DoctorData.PerformLayout();
+            this.EndocrinologistData.ResumeLayout(false);
+            this.EndocrinologistData.PerformLayout();
             this.ResumeLayout(false);
 
         }
 
         private System.Windows.Forms.TabControl tabControl1;
-        private System.Windows.Forms.TabPage PatientData1;
+        private System.Windows.Forms.TabPage PatientData;
         private System.Windows.Forms.MaskedTextBox txtPZip;
         private System.Windows.Forms.MaskedTextBox txtPPhone;
         private System.Windows.Forms.Label label9;
@@ -682,7 +682,7 @@ namespace BgTracker.NET
         private System.Windows.Forms.TextBox txtPname;
         private System.Windows.Forms.MaskedTextBox txtPatientID;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TabPage PatientData2;
+        private System.Windows.Forms.TabPage DoctorData;
         private System.Windows.Forms.MaskedTextBox txtDfax;
         private System.Windows.Forms.MaskedTextBox txtDzip;
         private System.Windows.Forms.MaskedTextBox txtDphone;
@@ -699,7 +699,7 @@ namespace BgTracker.NET
         private System.Windows.Forms.TextBox txtDaddress;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.TextBox txtDname;
-        private System.Windows.Forms.TabPage PatientData3;
+        private System.Windows.Forms.TabPage EndocrinologistData;
         private System.Windows.Forms.MaskedTextBox txtEfax;
         private System.Windows.Forms.MaskedTextBox txtEzip;
         private System.Windows.Forms.MaskedTextBox txtEphone;
@@ -717,7 +717,7 @@ namespace BgTracker.NET
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.TextBox txtEname;
         private System.Windows.Forms.Button btnCreate;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.Button btnClose;
     }
 }

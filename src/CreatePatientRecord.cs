@@ -380,7 +380,7 @@ namespace BgTracker.NET
         /// This returns to BaseForm without writing anything. The order of hide, modal show, then
         /// close is the same as after a successful save.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             Form bf = new BaseForm();
             this.Hide();
@@ -388,7 +388,7 @@ namespace BgTracker.NET
             this.Close();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             // This ends the whole application, not just this form. Anything typed here is
             // discarded. Environment.Exit, not Application.Exit: under Mono the latter ends only the

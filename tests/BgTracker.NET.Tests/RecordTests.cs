@@ -164,11 +164,11 @@ namespace BgTracker.NET.Tests
             BaseForm form = Choose(Patient);
             Func<string, DateTime[]> dates = grid => Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => (DateTime)r.Cells["Date"].Value).ToArray();
 
-            Get<RadioButton>(form, "radioButton2").Checked = true;
+            Get<RadioButton>(form, "rbOldestFirst").Checked = true;
             Assert.Equal(days.OrderBy(d => d), dates("BGGridView"));
             Assert.Equal(days.OrderBy(d => d), dates("BPGridView"));
 
-            Get<RadioButton>(form, "radioButton1").Checked = true;
+            Get<RadioButton>(form, "rbNewestFirst").Checked = true;
             Assert.Equal(days.OrderByDescending(d => d), dates("BGGridView"));
             Assert.Equal(days.OrderByDescending(d => d), dates("BPGridView"));
         }
