@@ -25,10 +25,10 @@ namespace BgTracker.NET
             InsPumpGridView.DataSource = null;
 
 			//Refresh the datagrids
-			string SQLString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
-            SqlCeConnection BgConn = new SqlCeConnection(SQLString);
+			string connectionString = ConfigurationManager.ConnectionStrings["ConnectionString"].ConnectionString;
+            SqlCeConnection conn = new SqlCeConnection(connectionString);
             string BgSQLSelect = "SELECT Date, Times, Readings, Event, Insulin1, Units1, Insulin2, Units2, Insulin3, Units3, Insulin4, Units4, Notes, RecID from BgData where PatientID = @PatientID ORDER BY [DATE] ASC";
-            SqlCeCommand BgSelectCommand = new SqlCeCommand(BgSQLSelect, BgConn);
+            SqlCeCommand BgSelectCommand = new SqlCeCommand(BgSQLSelect, conn);
             
             // Index 0 of the patient list is sent as an empty PatientID. It matches only rows
             // stored with an empty PatientID, not every patient.
@@ -40,7 +40,7 @@ namespace BgTracker.NET
             {
                 BgSelectCommand.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());  
             }
-            BgConn.Open();
+            conn.Open();
             SqlCeDataReader BgSelectReader = BgSelectCommand.ExecuteReader();
             // The grid is shown only when the query returns at least one row. Otherwise its source
             // is cleared and the grid is hidden.
@@ -73,14 +73,14 @@ namespace BgTracker.NET
             }
             // The one connection is reused for all four queries. It has to be closed before each
             // Open, because opening a connection that is already open throws.
-            BgConn.Close();
+            conn.Close();
 
             //Get Insulin Unit Value from DB
             int BgInsValue = 0;
             // Options holds one insulin count per patient. If no row matches, the loop never runs
             // and all insulin columns stay as they are.
             string BgSQLSelectInsValue = "SELECT Insulins from Options where PatientID = @PatientID";
-            SqlCeCommand BgSelectInsValueCommand = new SqlCeCommand(BgSQLSelectInsValue, BgConn);
+            SqlCeCommand BgSelectInsValueCommand = new SqlCeCommand(BgSQLSelectInsValue, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
                 BgSelectInsValueCommand.Parameters.AddWithValue("PatientID", (""));
@@ -89,7 +89,7 @@ namespace BgTracker.NET
             {
                 BgSelectInsValueCommand.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
             }
-            BgConn.Open();
+            conn.Open();
             SqlCeDataReader BgSelectInsValueReader = BgSelectInsValueCommand.ExecuteReader();
             // Each Options row for the patient applies its own hiding, and hiding only ever sets
             // columns to invisible. If two rows match, the smaller count wins: values 3 and 1
@@ -134,14 +134,14 @@ namespace BgTracker.NET
                     BGGridView.Columns[13].Visible = false;
                 }
             }
-            BgConn.Close();             
+            conn.Close();             
             //End Results Insulin Units Visible
             
             //Refresh the BP Datagrid
             string BpSQLSelect = "SELECT Date, Times, Systolic, Diastolic, Notes, RecID from Bp where PatientID = @PatientID order by [Date] ASC";
             // It reuses the connection closed just above. All four queries bind the same PatientID
             // rule.
-            SqlCeCommand BpSelectCommand = new SqlCeCommand(BpSQLSelect, BgConn);
+            SqlCeCommand BpSelectCommand = new SqlCeCommand(BpSQLSelect, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
                 BpSelectCommand.Parameters.AddWithValue("PatientID", ("")); 
@@ -150,7 +150,7 @@ namespace BgTracker.NET
             {
                 BpSelectCommand.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());  
             }
-            BgConn.Open();
+            conn.Open();
             SqlCeDataReader BpSelectReader = BpSelectCommand.ExecuteReader();
             if (BpSelectReader.HasRows)
             {
@@ -174,11 +174,11 @@ namespace BgTracker.NET
                 BPGridView.DataSource = null;
                 BPGridView.Visible = false;
             }
-            BgConn.Close();
+            conn.Close();
 
             //Refresh the Food Datagrid
             string FoodSQLSelect = "SELECT Date, Times, Meal, BreadExchange, MeatExchange, VegetableExchange, FruitExchange, MilkExchange, FatExchange, Calories, Protein, Carbohydrates, Fat, Notes, RecID from FoodTable where PatientID = @PatientID order by [Date] ASC";
-            SqlCeCommand FoodSelectCommand = new SqlCeCommand(FoodSQLSelect, BgConn);
+            SqlCeCommand FoodSelectCommand = new SqlCeCommand(FoodSQLSelect, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
                 FoodSelectCommand.Parameters.AddWithValue("PatientID", (""));
@@ -187,7 +187,7 @@ namespace BgTracker.NET
             {
                 FoodSelectCommand.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
             }
-            BgConn.Open();
+            conn.Open();
             SqlCeDataReader FoodSelectReader = FoodSelectCommand.ExecuteReader();
             if (FoodSelectReader.HasRows)
             {
@@ -211,11 +211,11 @@ namespace BgTracker.NET
                 FoodGridView.DataSource = null;
                 FoodGridView.Visible = false;
             }
-            BgConn.Close();
+            conn.Close();
 
             //Refresh the Insluin & Pump Datagrid
             string IPSQLSelect = "SELECT Date, Times, Readings, Event, BasalRate, Carbs, MealBolus, HighBgBolus, Notes, RecID from Pump where PatientID = @PatientID order by [Date] ASC";
-            SqlCeCommand IPSelectCommand = new SqlCeCommand(IPSQLSelect, BgConn);
+            SqlCeCommand IPSelectCommand = new SqlCeCommand(IPSQLSelect, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
                 IPSelectCommand.Parameters.AddWithValue("PatientID", (""));
@@ -224,7 +224,7 @@ namespace BgTracker.NET
             {
                 IPSelectCommand.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
             }
-            BgConn.Open();
+            conn.Open();
             SqlCeDataReader IPSelectReader = IPSelectCommand.ExecuteReader();
             if (IPSelectReader.HasRows)
             {
@@ -248,7 +248,7 @@ namespace BgTracker.NET
                 InsPumpGridView.DataSource = null;
                 InsPumpGridView.Visible = false;
             }
-            BgConn.Close();
+            conn.Close();
         }
 
         /// <summary>

@@ -160,19 +160,19 @@ namespace BgTracker.NET
                     SqlCeConnection conn = new SqlCeConnection(connectionString);
                     // Sorting by date descending lists the newest entries first, and the other
                     // grids below follow the same order.
-                    string patient = "SELECT Date, Times, Readings, Event, Insulin1, Units1, Insulin2, Units2, Insulin3, Units3, Insulin4, Units4, Notes, RecID from BgData where PatientID = @PatientID ORDER BY [DATE] DESC";
-                    SqlCeCommand tablez = new SqlCeCommand(patient, conn);
+                    string bgSql = "SELECT Date, Times, Readings, Event, Insulin1, Units1, Insulin2, Units2, Insulin3, Units3, Insulin4, Units4, Notes, RecID from BgData where PatientID = @PatientID ORDER BY [DATE] DESC";
+                    SqlCeCommand bgCmd = new SqlCeCommand(bgSql, conn);
                     if (cbPatientID.SelectedIndex == 0)
                     {
-                        tablez.Parameters.AddWithValue("PatientID", "");
+                        bgCmd.Parameters.AddWithValue("PatientID", "");
                     }
                     else
                     {
-                        tablez.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+                        bgCmd.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
                     }
 
                     conn.Open();
-                    SqlCeDataReader dr1 = tablez.ExecuteReader();
+                    SqlCeDataReader dr1 = bgCmd.ExecuteReader();
                     // An empty result clears the data source and hides the grid rather than
                     // showing an empty table.
                     if (dr1.HasRows)
@@ -267,19 +267,19 @@ namespace BgTracker.NET
                     conn.Close();
 
                     // insert BP grid
-                    string pat2 = "SELECT Date, Times, Systolic, Diastolic, Notes, RecID from Bp where PatientID = @PatientID order by Date DESC";
+                    string bpSql = "SELECT Date, Times, Systolic, Diastolic, Notes, RecID from Bp where PatientID = @PatientID order by Date DESC";
                     
-                    SqlCeCommand table = new SqlCeCommand(pat2, conn);
+                    SqlCeCommand bpCmd = new SqlCeCommand(bpSql, conn);
                     if (cbPatientID.SelectedIndex == 0)
                     {
-                        table.Parameters.AddWithValue("PatientID", "");
+                        bpCmd.Parameters.AddWithValue("PatientID", "");
                     }
                     else
                     {
-                        table.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+                        bpCmd.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
                     }
                     conn.Open();
-                    SqlCeDataReader dr2 = table.ExecuteReader();
+                    SqlCeDataReader dr2 = bpCmd.ExecuteReader();
                     if (dr2.HasRows)
                     {
                         BPGridView.Visible = true;
@@ -302,19 +302,19 @@ namespace BgTracker.NET
                     conn.Close();
 
                     // insert Food Grid
-                    string pat3 = "SELECT Date, Times, Meal, BreadExchange, MeatExchange, VegetableExchange, FruitExchange, MilkExchange, FatExchange, Calories, Protein, Carbohydrates, Fat, Notes, RecID from FoodTable where PatientID = @PatientID order by Date DESC";
+                    string foodSql = "SELECT Date, Times, Meal, BreadExchange, MeatExchange, VegetableExchange, FruitExchange, MilkExchange, FatExchange, Calories, Protein, Carbohydrates, Fat, Notes, RecID from FoodTable where PatientID = @PatientID order by Date DESC";
                     
-                    SqlCeCommand table3 = new SqlCeCommand(pat3, conn);
+                    SqlCeCommand foodCmd = new SqlCeCommand(foodSql, conn);
                     if (cbPatientID.SelectedIndex == 0)
                     {
-                        table3.Parameters.AddWithValue("PatientID", "");
+                        foodCmd.Parameters.AddWithValue("PatientID", "");
                     }
                     else
                     {
-                        table3.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+                        foodCmd.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
                     }
                     conn.Open();
-                    SqlCeDataReader dr3 = table3.ExecuteReader();
+                    SqlCeDataReader dr3 = foodCmd.ExecuteReader();
                     if (dr3.HasRows)
                     {
                         FoodGridView.Visible = true;
@@ -338,19 +338,19 @@ namespace BgTracker.NET
                     conn.Close();
 
                     // insert Insulin Pump grid
-                    string pat4 = "SELECT Date, Times, Readings, Event, BasalRate, Carbs, MealBolus, HighBgBolus, Notes, RecID from Pump where PatientID = @PatientID order by Date DESC";
+                    string pumpSql = "SELECT Date, Times, Readings, Event, BasalRate, Carbs, MealBolus, HighBgBolus, Notes, RecID from Pump where PatientID = @PatientID order by Date DESC";
 
-                    SqlCeCommand table4 = new SqlCeCommand(pat4, conn);
+                    SqlCeCommand pumpCmd = new SqlCeCommand(pumpSql, conn);
                     if (cbPatientID.SelectedIndex == 0)
                     {
-                        table4.Parameters.AddWithValue("PatientID", "");
+                        pumpCmd.Parameters.AddWithValue("PatientID", "");
                     }
                     else
                     {
-                        table4.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+                        pumpCmd.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
                     }
                     conn.Open();
-                    SqlCeDataReader dr4 = table4.ExecuteReader();
+                    SqlCeDataReader dr4 = pumpCmd.ExecuteReader();
                     if (dr4.HasRows)
                     {
                         InsPumpGridView.Visible = true;
@@ -376,18 +376,18 @@ namespace BgTracker.NET
                     /* Get the values from the Options table to
                      * load into the fields.
                      */
-                    string opta = "SELECT High, Low, BPSHigh, BPSLow, BPDHigh, BPDLow, Insulins, Method, Measurement from Options where PatientID = @PatientID";
-                    SqlCeCommand rs = new SqlCeCommand(opta, conn);
+                    string optionsSql = "SELECT High, Low, BPSHigh, BPSLow, BPDHigh, BPDLow, Insulins, Method, Measurement from Options where PatientID = @PatientID";
+                    SqlCeCommand optionsCmd = new SqlCeCommand(optionsSql, conn);
                     if (cbPatientID.SelectedIndex == 0)
                     {
-                        rs.Parameters.AddWithValue("PatientID", "");
+                        optionsCmd.Parameters.AddWithValue("PatientID", "");
                     }
                     else
                     {
-                        rs.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
+                        optionsCmd.Parameters.AddWithValue("PatientID", cbPatientID.SelectedItem.ToString());
                     }
                     conn.Open();
-                    SqlCeDataReader oDR = rs.ExecuteReader();
+                    SqlCeDataReader oDR = optionsCmd.ExecuteReader();
                     if (oDR.Read())
                     {
                         // Setting Text and SelectedItem here fires the TextChanged and
@@ -432,8 +432,8 @@ namespace BgTracker.NET
                     conn.Close();
 
                     // get patient information and fill in the fields on the profile tab.
-                    string opt = "SELECT PName, PAddress, PCity, PState, PZipCode, PPhone, PMedications, PNotes, DName, DAddress, DCity, DState, DZipCode, DPhone, DFax, DNotes, EDoctor, EAddress, ECity, EState, EZipCode, EPhone, EFax, ENotes from Patient where PatientID = @PatientID";
-                    SqlCeCommand patientDatabase = new SqlCeCommand(opt, conn);
+                    string patientSql = "SELECT PName, PAddress, PCity, PState, PZipCode, PPhone, PMedications, PNotes, DName, DAddress, DCity, DState, DZipCode, DPhone, DFax, DNotes, EDoctor, EAddress, ECity, EState, EZipCode, EPhone, EFax, ENotes from Patient where PatientID = @PatientID";
+                    SqlCeCommand patientDatabase = new SqlCeCommand(patientSql, conn);
                     if (cbPatientID.SelectedIndex == 0)
                     {
                         patientDatabase.Parameters.AddWithValue("PatientID", "");
