@@ -277,7 +277,7 @@ namespace BgTracker.NET
             }
 
             //Delete Button Clicked
-            else if (e.ColumnIndex == BGGridView.Columns[1].Index)
+            else if (e.ColumnIndex == InsPumpGridView.Columns[1].Index)
             {
                 // This local variable hides the field of the same name, so a delete leaves the
                 // RecID held for the edit panel unchanged.
@@ -329,7 +329,7 @@ namespace BgTracker.NET
             }
 
             //Delete Button Clicked
-            else if (e.ColumnIndex == BGGridView.Columns[1].Index)
+            else if (e.ColumnIndex == FoodGridView.Columns[1].Index)
             {
                 string FoodRecID = (FoodGridView["RecID", e.RowIndex].Value.ToString());
 
@@ -377,7 +377,7 @@ namespace BgTracker.NET
             }
             
             //Delete Button Clicked
-            else if(e.ColumnIndex == BGGridView.Columns[1].Index)
+            else if(e.ColumnIndex == BPGridView.Columns[1].Index)
             {
                 string BPRecID = (BPGridView["RecID", e.RowIndex].Value.ToString());
 
@@ -909,7 +909,7 @@ namespace BgTracker.NET
             FoodVegExIns = txtVegExFoodIns.Text.ToString();
 
             //If no value is entered, input placeholder value
-            if (txtVegExFoodIns == null)
+            if (FoodVegExIns == null)
             {
                 FoodVegExIns = "";
             }
