@@ -34,7 +34,7 @@ namespace BgTracker.NET
             // stored with an empty PatientID, not every patient.
             if (cbPatientID.SelectedIndex == 0)
             {
-                BgSelectCommand.Parameters.AddWithValue("PatientID", ("")); 
+                BgSelectCommand.Parameters.AddWithValue("PatientID", ""); 
             }
             else
             {
@@ -47,8 +47,7 @@ namespace BgTracker.NET
             if (BgSelectReader.HasRows)
             {
                 BGGridView.Visible = true; 
-                DataTable BgDT = null;
-                BgDT = new DataTable();
+                DataTable BgDT = new DataTable();
                 BgDT.Load(BgSelectReader);
                 BGGridView.DataSource = BgDT;
 
@@ -83,7 +82,7 @@ namespace BgTracker.NET
             SqlCeCommand BgSelectInsValueCommand = new SqlCeCommand(BgSQLSelectInsValue, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
-                BgSelectInsValueCommand.Parameters.AddWithValue("PatientID", (""));
+                BgSelectInsValueCommand.Parameters.AddWithValue("PatientID", "");
             }
             else
             {
@@ -144,7 +143,7 @@ namespace BgTracker.NET
             SqlCeCommand BpSelectCommand = new SqlCeCommand(BpSQLSelect, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
-                BpSelectCommand.Parameters.AddWithValue("PatientID", ("")); 
+                BpSelectCommand.Parameters.AddWithValue("PatientID", ""); 
             }
             else
             {
@@ -155,8 +154,7 @@ namespace BgTracker.NET
             if (BpSelectReader.HasRows)
             {
                 BPGridView.Visible = true; 
-                DataTable BpDT = null;
-                BpDT = new DataTable();
+                DataTable BpDT = new DataTable();
                 BpDT.Load(BpSelectReader);
                 BPGridView.DataSource = BpDT;
 
@@ -181,7 +179,7 @@ namespace BgTracker.NET
             SqlCeCommand FoodSelectCommand = new SqlCeCommand(FoodSQLSelect, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
-                FoodSelectCommand.Parameters.AddWithValue("PatientID", (""));
+                FoodSelectCommand.Parameters.AddWithValue("PatientID", "");
             }
             else
             {
@@ -192,8 +190,7 @@ namespace BgTracker.NET
             if (FoodSelectReader.HasRows)
             {
                 FoodGridView.Visible = true;
-                DataTable FoodDT = null;
-                FoodDT = new DataTable();
+                DataTable FoodDT = new DataTable();
                 FoodDT.Load(FoodSelectReader);
                 FoodGridView.DataSource = FoodDT;
 
@@ -218,7 +215,7 @@ namespace BgTracker.NET
             SqlCeCommand IPSelectCommand = new SqlCeCommand(IPSQLSelect, conn);
             if (cbPatientID.SelectedIndex == 0)
             {
-                IPSelectCommand.Parameters.AddWithValue("PatientID", (""));
+                IPSelectCommand.Parameters.AddWithValue("PatientID", "");
             }
             else
             {
@@ -229,8 +226,7 @@ namespace BgTracker.NET
             if (IPSelectReader.HasRows)
             {
                 InsPumpGridView.Visible = true;
-                DataTable IPDT = null;
-                IPDT = new DataTable();
+                DataTable IPDT = new DataTable();
                 IPDT.Load(IPSelectReader);
                 InsPumpGridView.DataSource = IPDT;
 
@@ -266,7 +262,7 @@ namespace BgTracker.NET
             {
                 // The record key is read by column name, not by index, so it does not depend on
                 // where RecID sits in the grid. The edit panel loads its fields from this value.
-                IPRecID = (InsPumpGridView["RecID", e.RowIndex].Value.ToString());
+                IPRecID = InsPumpGridView["RecID", e.RowIndex].Value.ToString();
                 btnInsertIP.Visible = false;
                 pnlEditIP.Visible = true;
                 // Near-white text makes the grid rows close to unreadable while the edit panel is
@@ -281,7 +277,7 @@ namespace BgTracker.NET
             {
                 // This local variable hides the field of the same name, so a delete leaves the
                 // RecID held for the edit panel unchanged.
-                string IPRecID = (InsPumpGridView["RecID", e.RowIndex].Value.ToString());
+                string IPRecID = InsPumpGridView["RecID", e.RowIndex].Value.ToString();
 
                 DialogResult result1 = MessageBox.Show("Are you sure to delete this item ??",
                 "Confirm Delete!!",
@@ -294,11 +290,11 @@ namespace BgTracker.NET
                     SqlCeConnection IPConn = new SqlCeConnection(IPConString);
                     string IPSQLDelete = "Delete from Pump where RecID = @RecID";
                     SqlCeCommand IPSQLDeleteCommand = new SqlCeCommand(IPSQLDelete, IPConn);
-                    IPSQLDeleteCommand.Parameters.AddWithValue("RecID", IPRecID.ToString());
+                    IPSQLDeleteCommand.Parameters.AddWithValue("RecID", IPRecID);
                     IPConn.Open();
                     IPSQLDeleteCommand.ExecuteNonQuery();
                     IPConn.Close();
-                    MessageBox.Show("Record ID " + IPRecID.ToString() + " has been deleted.");
+                    MessageBox.Show("Record ID " + IPRecID + " has been deleted.");
                     ReloadGrids();
                 }
                 else
@@ -320,7 +316,7 @@ namespace BgTracker.NET
             //Edit Button Clicked
             if (e.ColumnIndex == FoodGridView.Columns[0].Index)
             {
-                FoodRecID = (FoodGridView["RecID", e.RowIndex].Value.ToString());
+                FoodRecID = FoodGridView["RecID", e.RowIndex].Value.ToString();
                 btnInsertFood.Visible = false;
                 pnlEditFood.Visible = true;
                 FoodGridView.ForeColor = Color.FromArgb(254, 254, 254);
@@ -331,7 +327,7 @@ namespace BgTracker.NET
             //Delete Button Clicked
             else if (e.ColumnIndex == FoodGridView.Columns[1].Index)
             {
-                string FoodRecID = (FoodGridView["RecID", e.RowIndex].Value.ToString());
+                string FoodRecID = FoodGridView["RecID", e.RowIndex].Value.ToString();
 
                 DialogResult result1 = MessageBox.Show("Are you sure to delete this item ??",
                 "Confirm Delete!!",
@@ -342,11 +338,11 @@ namespace BgTracker.NET
                     SqlCeConnection FoodConn = new SqlCeConnection(FoodConString);
                     string FoodSQLDelete = "Delete from FoodTable where RecID = @RecID";
                     SqlCeCommand FoodSQLDeleteCommand = new SqlCeCommand(FoodSQLDelete, FoodConn);
-                    FoodSQLDeleteCommand.Parameters.AddWithValue("RecID", FoodRecID.ToString());
+                    FoodSQLDeleteCommand.Parameters.AddWithValue("RecID", FoodRecID);
                     FoodConn.Open();
                     FoodSQLDeleteCommand.ExecuteNonQuery();
                     FoodConn.Close();
-                    MessageBox.Show("Record ID " + FoodRecID.ToString() + " has been deleted.");
+                    MessageBox.Show("Record ID " + FoodRecID + " has been deleted.");
                     ReloadGrids();
                 }
                 else
@@ -368,7 +364,7 @@ namespace BgTracker.NET
             //Edit Button Clicked
             if (e.ColumnIndex == BPGridView.Columns[0].Index)
             {
-                BPRecID = (BPGridView["RecID",e.RowIndex].Value.ToString());
+                BPRecID = BPGridView["RecID",e.RowIndex].Value.ToString();
                 btnInsertBP.Visible = false;
                 pnlEditBp.Visible = true;
                 BPGridView.ForeColor = Color.FromArgb(254, 254, 254);
@@ -379,7 +375,7 @@ namespace BgTracker.NET
             //Delete Button Clicked
             else if(e.ColumnIndex == BPGridView.Columns[1].Index)
             {
-                string BPRecID = (BPGridView["RecID", e.RowIndex].Value.ToString());
+                string BPRecID = BPGridView["RecID", e.RowIndex].Value.ToString();
 
                 DialogResult result1 = MessageBox.Show("Are you sure to delete this item ??",
                 "Confirm Delete!!",
@@ -390,11 +386,11 @@ namespace BgTracker.NET
                     SqlCeConnection BPConn = new SqlCeConnection(BPConString);
                     string BPSQLDelete = "Delete from Bp where RecID = @RecID";
                     SqlCeCommand BPSQLDeleteCommand = new SqlCeCommand(BPSQLDelete, BPConn);
-                    BPSQLDeleteCommand.Parameters.AddWithValue("RecID", BPRecID.ToString());
+                    BPSQLDeleteCommand.Parameters.AddWithValue("RecID", BPRecID);
                     BPConn.Open();
                     BPSQLDeleteCommand.ExecuteNonQuery();
                     BPConn.Close();
-                    MessageBox.Show("Record ID " + BPRecID.ToString() + " has been deleted.");
+                    MessageBox.Show("Record ID " + BPRecID + " has been deleted.");
                     ReloadGrids();
                 }
                 else
@@ -417,7 +413,7 @@ namespace BgTracker.NET
             //Edit Button Clicked
             if (e.ColumnIndex == BGGridView.Columns[0].Index)
             {
-                BGRecID = (BGGridView["RecID", e.RowIndex].Value.ToString());
+                BGRecID = BGGridView["RecID", e.RowIndex].Value.ToString();
                 btnInsertBG.Visible = false;
                 pnlEditBg.Visible = true;
                 BGGridView.ForeColor = Color.FromArgb(254, 254, 254);
@@ -428,7 +424,7 @@ namespace BgTracker.NET
             //Delete Button Clicked
             else if (e.ColumnIndex == BGGridView.Columns[1].Index)
             {
-                string BGRecID = (BGGridView["RecID", e.RowIndex].Value.ToString());
+                string BGRecID = BGGridView["RecID", e.RowIndex].Value.ToString();
 
                 DialogResult result1 = MessageBox.Show("Are you sure to delete this item ??",
                 "Confirm Delete!!",
@@ -439,11 +435,11 @@ namespace BgTracker.NET
                     SqlCeConnection BGConn = new SqlCeConnection(BGConString);
                     string BGSQLDelete = "Delete from BgData where RecID = @RecID";
                     SqlCeCommand BGSQLDeleteCommand = new SqlCeCommand(BGSQLDelete, BGConn);
-                    BGSQLDeleteCommand.Parameters.AddWithValue("RecID", BGRecID.ToString());
+                    BGSQLDeleteCommand.Parameters.AddWithValue("RecID", BGRecID);
                     BGConn.Open();
                     BGSQLDeleteCommand.ExecuteNonQuery();
                     BGConn.Close();
-                    MessageBox.Show("Record ID " + BGRecID.ToString() + " has been deleted.");
+                    MessageBox.Show("Record ID " + BGRecID + " has been deleted.");
                     BGGridView.EndEdit();
                     BGGridView.Refresh();
                     ReloadGrids();

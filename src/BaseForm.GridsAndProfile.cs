@@ -53,10 +53,7 @@ namespace BgTracker.NET
             {
                 BGGridView.Visible = true;
 
-                System.Data.DataTable BgTable = null;
-
-
-                BgTable = new System.Data.DataTable();
+                DataTable BgTable = new DataTable();
                 BgTable.Load(BgReader);
 
                 this.BGGridView.DataSource = BgTable;
@@ -173,10 +170,7 @@ namespace BgTracker.NET
             {
                 BPGridView.Visible = true;
 
-                System.Data.DataTable BpTable = null;
-
-
-                BpTable = new System.Data.DataTable();
+                DataTable BpTable = new DataTable();
                 BpTable.Load(BpReader);
 
                 this.BPGridView.DataSource = BpTable;                
@@ -222,10 +216,7 @@ namespace BgTracker.NET
             {
                 FoodGridView.Visible = true;
 
-                System.Data.DataTable FoodTable = null;
-
-
-                FoodTable = new System.Data.DataTable();
+                DataTable FoodTable = new DataTable();
                 FoodTable.Load(FoodReader);
 
                 this.FoodGridView.DataSource = FoodTable;
@@ -271,10 +262,7 @@ namespace BgTracker.NET
             {
                 InsPumpGridView.Visible = true;
 
-                System.Data.DataTable PumpTable = null;
-
-
-                PumpTable = new System.Data.DataTable();
+                DataTable PumpTable = new DataTable();
                 PumpTable.Load(PumpReader);
 
                 this.InsPumpGridView.DataSource = PumpTable;
@@ -759,10 +747,7 @@ namespace BgTracker.NET
             {
                 BGGridView.Visible = true;
 
-                System.Data.DataTable BgTable = null;
-
-
-                BgTable = new System.Data.DataTable();
+                DataTable BgTable = new DataTable();
                 BgTable.Load(BgReader);
 
                 this.BGGridView.DataSource = BgTable;
@@ -869,10 +854,7 @@ namespace BgTracker.NET
             {
                 BPGridView.Visible = true;
 
-                System.Data.DataTable BpTable = null;
-
-
-                BpTable = new System.Data.DataTable();
+                DataTable BpTable = new DataTable();
                 BpTable.Load(BpReader);
 
                 this.BPGridView.DataSource = BpTable;
@@ -918,10 +900,7 @@ namespace BgTracker.NET
             {
                 FoodGridView.Visible = true;
 
-                System.Data.DataTable FoodTable = null;
-
-
-                FoodTable = new System.Data.DataTable();
+                DataTable FoodTable = new DataTable();
                 FoodTable.Load(FoodReader);
 
                 this.FoodGridView.DataSource = FoodTable;
@@ -967,10 +946,7 @@ namespace BgTracker.NET
             {
                 InsPumpGridView.Visible = true;
 
-                System.Data.DataTable PumpTable = null;
-
-
-                PumpTable = new System.Data.DataTable();
+                DataTable PumpTable = new DataTable();
                 PumpTable.Load(PumpReader);
 
                 this.InsPumpGridView.DataSource = PumpTable;

@@ -178,8 +178,7 @@ namespace BgTracker.NET
                     if (dr1.HasRows)
                     {
                         BGGridView.Visible = true;
-                        DataTable dt1 = null;
-                        dt1 = new DataTable();
+                        DataTable dt1 = new DataTable();
                         dt1.Load(dr1);
                         BGGridView.DataSource = dt1;
                         DataGridViewCellStyle dateStyle = new DataGridViewCellStyle();
@@ -283,8 +282,7 @@ namespace BgTracker.NET
                     if (dr2.HasRows)
                     {
                         BPGridView.Visible = true;
-                        DataTable dt2 = null;
-                        dt2 = new DataTable();
+                        DataTable dt2 = new DataTable();
                         dt2.Load(dr2);
                         BPGridView.DataSource = dt2;
                         DataGridViewCellStyle dateStyle = new DataGridViewCellStyle();
@@ -319,8 +317,7 @@ namespace BgTracker.NET
                     {
                         FoodGridView.Visible = true;
 
-                        DataTable dt3 = null;
-                        dt3 = new DataTable();
+                        DataTable dt3 = new DataTable();
                         dt3.Load(dr3);
                         FoodGridView.DataSource = dt3;
                         DataGridViewCellStyle dateStyle = new DataGridViewCellStyle();
@@ -355,8 +352,7 @@ namespace BgTracker.NET
                     {
                         InsPumpGridView.Visible = true;
 
-                        DataTable dt4 = null;
-                        dt4 = new DataTable();
+                        DataTable dt4 = new DataTable();
                         dt4.Load(dr4);
                         InsPumpGridView.DataSource = dt4;
                         DataGridViewCellStyle dateStyle = new DataGridViewCellStyle();
