@@ -460,8 +460,8 @@ namespace BgTracker.NET
             btnInsertBG.Visible = false;
             pnlInsertBg.Visible = true;
             BGGridView.ForeColor = Color.FromArgb(254, 254, 254);
-            BGDateIns = dtpBGDateIns.Text.ToString();
-            BGTimeIns = dtpBGTimeIns.Text.ToString();
+            BGDateIns = dtpBGDateIns.Text;
+            BGTimeIns = dtpBGTimeIns.Text;
         }
 
         private void btnInsertBP_Click(object sender, EventArgs e)
@@ -469,8 +469,8 @@ namespace BgTracker.NET
             btnInsertBP.Visible = false;
             pnlInsertBP.Visible = true;
             BPGridView.ForeColor = Color.FromArgb(254, 254, 254);
-            BPDateIns = dtpBPDateIns.Text.ToString();
-            BPTimeIns = dtpBPTimeIns.Text.ToString();
+            BPDateIns = dtpBPDateIns.Text;
+            BPTimeIns = dtpBPTimeIns.Text;
         }
 
         private void btnInsertFood_Click(object sender, EventArgs e)
@@ -478,8 +478,8 @@ namespace BgTracker.NET
             btnInsertFood.Visible = false;
             pnlInsertFood.Visible = true;
             FoodGridView.ForeColor = Color.FromArgb(254, 254, 254);
-            FoodDateIns = dtpDateFoodIns.Text.ToString();
-            FoodTimeIns = dtpTimeFoodIns.Text.ToString();
+            FoodDateIns = dtpDateFoodIns.Text;
+            FoodTimeIns = dtpTimeFoodIns.Text;
         }
 
         private void btnInsertIP_Click(object sender, EventArgs e)
@@ -487,8 +487,8 @@ namespace BgTracker.NET
             btnInsertIP.Visible = false;
             pnlInsertIP.Visible = true;
             InsPumpGridView.ForeColor = Color.FromArgb(254, 254, 254);
-            IPDateIns = dtpDateIPIns.Text.ToString();
-            IPTimeIns = dtpTimeIPIns.Text.ToString();
+            IPDateIns = dtpDateIPIns.Text;
+            IPTimeIns = dtpTimeIPIns.Text;
         }
 
         #region BgData Insert
@@ -504,7 +504,7 @@ namespace BgTracker.NET
         {
             // This is the picker's display text, so the stored date follows the picker's format
             // and the current culture.
-            BGDateIns = dtpBGDateIns.Text.ToString();
+            BGDateIns = dtpBGDateIns.Text;
 
             //If no value is entered, input placeholder value
             if (BGDateIns == null)
@@ -515,7 +515,7 @@ namespace BgTracker.NET
 
         private void dtpBGTimeIns_ValueChanged(object sender, EventArgs e)
         {
-            BGTimeIns = dtpBGTimeIns.Text.ToString();
+            BGTimeIns = dtpBGTimeIns.Text;
 
             //If no value is entered, input placeholder value
             if (BGTimeIns == null)
@@ -526,7 +526,7 @@ namespace BgTracker.NET
 
         private void txtBGReadingIns_TextChanged(object sender, EventArgs e)
         {
-            BGReadingIns = txtBGReadingIns.Text.ToString();
+            BGReadingIns = txtBGReadingIns.Text;
 
             //If no value is entered, input placeholder value
             if (BGReadingIns == null)
@@ -561,7 +561,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits1Ins_TextChanged(object sender, EventArgs e)
         {
-            BGUnits1Ins = txtBGUnits1Ins.Text.ToString();
+            BGUnits1Ins = txtBGUnits1Ins.Text;
 
             //If no value is entered, input placeholder value
             if (BGUnits1Ins == null)
@@ -583,7 +583,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits2Ins_TextChanged(object sender, EventArgs e)
         {
-            BGUnits2Ins = txtBGUnits2Ins.Text.ToString();
+            BGUnits2Ins = txtBGUnits2Ins.Text;
 
             //If no value is entered, input placeholder value
             if (BGUnits2Ins == null)
@@ -605,7 +605,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits3Ins_TextChanged(object sender, EventArgs e)
         {
-            BGUnits3Ins = txtBGUnits3Ins.Text.ToString();
+            BGUnits3Ins = txtBGUnits3Ins.Text;
 
             //If no value is entered, input placeholder value
             if (BGUnits3Ins == null)
@@ -627,7 +627,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits4Ins_TextChanged(object sender, EventArgs e)
         {
-            BGUnits4Ins = txtBGUnits4Ins.Text.ToString();
+            BGUnits4Ins = txtBGUnits4Ins.Text;
 
             //If no value is entered, input placeholder value
             if (BGUnits4Ins == null)
@@ -638,7 +638,7 @@ namespace BgTracker.NET
 
         private void txtBGNotesIns_TextChanged(object sender, EventArgs e)
         {
-            BGNotesIns = txtBGNotesIns.Text.ToString();
+            BGNotesIns = txtBGNotesIns.Text;
 
             //If no value is entered, input placeholder value
             if (BGNotesIns == null)
@@ -727,7 +727,7 @@ namespace BgTracker.NET
         private void dtpBPDateIns_ValueChanged(object sender, EventArgs e)
         {
             // An untouched picker keeps the value taken when the panel opened.
-            BPDateIns = dtpBPDateIns.Text.ToString();
+            BPDateIns = dtpBPDateIns.Text;
 
             //If no value is entered, input placeholder value
             if (BPDateIns == null)
@@ -738,7 +738,7 @@ namespace BgTracker.NET
 
         private void dtpBPTimeIns_ValueChanged(object sender, EventArgs e)
         {
-            BPTimeIns = dtpBPTimeIns.Text.ToString();
+            BPTimeIns = dtpBPTimeIns.Text;
 
             //If no value is entered, input placeholder value
             if (BPTimeIns == null)
@@ -749,7 +749,7 @@ namespace BgTracker.NET
 
         private void txtBPSysIns_TextChanged(object sender, EventArgs e)
         {
-            BPSysIns = txtBPSysIns.Text.ToString();
+            BPSysIns = txtBPSysIns.Text;
 
             //If no value is entered, input placeholder value
             if (BPSysIns == null)
@@ -760,7 +760,7 @@ namespace BgTracker.NET
 
         private void txtBPDiaIns_TextChanged(object sender, EventArgs e)
         {
-            BPDiaIns = txtBPDiaIns.Text.ToString();
+            BPDiaIns = txtBPDiaIns.Text;
 
             //If no value is entered, input placeholder value
             if (BPDiaIns == null)
@@ -771,7 +771,7 @@ namespace BgTracker.NET
 
         private void txtBPNotesIns_TextChanged(object sender, EventArgs e)
         {
-            BPNotesIns = txtBPNotesIns.Text.ToString();
+            BPNotesIns = txtBPNotesIns.Text;
 
             //If no value is entered, input placeholder value
             if (BPNotesIns == null)
@@ -847,7 +847,7 @@ namespace BgTracker.NET
         /// </summary>
         private void dtpDateFoodIns_ValueChanged(object sender, EventArgs e)
         {
-            FoodDateIns = dtpDateFoodIns.Text.ToString();
+            FoodDateIns = dtpDateFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodDateIns == null)
@@ -858,7 +858,7 @@ namespace BgTracker.NET
 
         private void dtpTimeFoodIns_ValueChanged(object sender, EventArgs e)
         {
-            FoodTimeIns = dtpTimeFoodIns.Text.ToString();
+            FoodTimeIns = dtpTimeFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodTimeIns == null)
@@ -880,7 +880,7 @@ namespace BgTracker.NET
 
         private void txtBreadExFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodBrExIns = txtBreadExFoodIns.Text.ToString();
+            FoodBrExIns = txtBreadExFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodBrExIns == null)
@@ -891,7 +891,7 @@ namespace BgTracker.NET
 
         private void txtMeatExFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodMeatExIns = txtMeatExFoodIns.Text.ToString();
+            FoodMeatExIns = txtMeatExFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodMeatExIns == null)
@@ -902,7 +902,7 @@ namespace BgTracker.NET
 
         private void txtVegExFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodVegExIns = txtVegExFoodIns.Text.ToString();
+            FoodVegExIns = txtVegExFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodVegExIns == null)
@@ -913,7 +913,7 @@ namespace BgTracker.NET
 
         private void txtFruitExFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodFruitExIns = txtFruitExFoodIns.Text.ToString();
+            FoodFruitExIns = txtFruitExFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodFruitExIns == null)
@@ -924,7 +924,7 @@ namespace BgTracker.NET
 
         private void txtMilkExFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodMilkExIns = txtMilkExFoodIns.Text.ToString();
+            FoodMilkExIns = txtMilkExFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodMilkExIns == null)
@@ -935,7 +935,7 @@ namespace BgTracker.NET
 
         private void txtFatExFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodFatExIns = txtFatExFoodIns.Text.ToString();
+            FoodFatExIns = txtFatExFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodFatExIns == null)
@@ -946,7 +946,7 @@ namespace BgTracker.NET
 
         private void txtCaloriesFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodCaloriesIns = txtCaloriesFoodIns.Text.ToString();
+            FoodCaloriesIns = txtCaloriesFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodCaloriesIns == null)
@@ -957,7 +957,7 @@ namespace BgTracker.NET
 
         private void txtProteinFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodProteinIns = txtProteinFoodIns.Text.ToString();
+            FoodProteinIns = txtProteinFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodProteinIns == null)
@@ -968,7 +968,7 @@ namespace BgTracker.NET
 
         private void txtCarbsFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodCarbsIns = txtCarbsFoodIns.Text.ToString();
+            FoodCarbsIns = txtCarbsFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodCarbsIns == null)
@@ -979,7 +979,7 @@ namespace BgTracker.NET
 
         private void txtFatFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodFatIns = txtFatFoodIns.Text.ToString();
+            FoodFatIns = txtFatFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodFatIns == null)
@@ -990,7 +990,7 @@ namespace BgTracker.NET
 
         private void txtNotesFoodIns_TextChanged(object sender, EventArgs e)
         {
-            FoodNotesIns = txtNotesFoodIns.Text.ToString();
+            FoodNotesIns = txtNotesFoodIns.Text;
 
             //If no value is entered, input placeholder value
             if (FoodNotesIns == null)

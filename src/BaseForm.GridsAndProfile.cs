@@ -363,7 +363,7 @@ namespace BgTracker.NET
         {
             // Caches the box text on every change. The field stays null until the user first edits
             // this box, and the other TextChanged handlers below follow the same rule.
-            pname = txtPname.Text.ToString();
+            pname = txtPname.Text;
         }
 
         private void txtPZip_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -378,27 +378,27 @@ namespace BgTracker.NET
 
         private void txtPnotes_TextChanged(object sender, EventArgs e)
         {
-            pnotes = txtPnotes.Text.ToString();
+            pnotes = txtPnotes.Text;
         }
 
         private void txtPMeds_TextChanged(object sender, EventArgs e)
         {
-            pmeds = txtPMeds.Text.ToString();
+            pmeds = txtPMeds.Text;
         }
 
         private void txtPState_TextChanged(object sender, EventArgs e)
         {
-            pstate = txtPState.Text.ToString();        
+            pstate = txtPState.Text;        
         }
 
         private void txtPcity_TextChanged(object sender, EventArgs e)
         {
-            pcity = txtPcity.Text.ToString();
+            pcity = txtPcity.Text;
         }
 
         private void txtPAddress_TextChanged(object sender, EventArgs e)
         {
-            paddress = txtPAddress.Text.ToString();
+            paddress = txtPAddress.Text;
         }
 
         private void txtDfax_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -418,27 +418,27 @@ namespace BgTracker.NET
 
         private void txtDnotes_TextChanged(object sender, EventArgs e)
         {
-            dnotes = txtDnotes.Text.ToString();
+            dnotes = txtDnotes.Text;
         }
 
         private void txtDstate_TextChanged(object sender, EventArgs e)
         {
-            dstate = txtDstate.Text.ToString();
+            dstate = txtDstate.Text;
         }
 
         private void txtDcity_TextChanged(object sender, EventArgs e)
         {
-            dcity = txtDcity.Text.ToString();
+            dcity = txtDcity.Text;
         }
 
         private void txtDaddress_TextChanged(object sender, EventArgs e)
         {
-            daddress = txtDaddress.Text.ToString();
+            daddress = txtDaddress.Text;
         }
 
         private void txtDname_TextChanged(object sender, EventArgs e)
         {
-            dname = txtDname.Text.ToString();
+            dname = txtDname.Text;
         }
 
         private void txtEfax_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -458,27 +458,27 @@ namespace BgTracker.NET
 
         private void txtEnotes_TextChanged(object sender, EventArgs e)
         {
-            enotes = txtENotes.Text.ToString();
+            enotes = txtENotes.Text;
         }
 
         private void txtEstate_TextChanged(object sender, EventArgs e)
         {
-            estate = txtEState.Text.ToString();
+            estate = txtEState.Text;
         }
 
         private void txtEcity_TextChanged(object sender, EventArgs e)
         {
-            ecity = txtECity.Text.ToString();
+            ecity = txtECity.Text;
         }
 
         private void txtEaddress_TextChanged(object sender, EventArgs e)
         {
-            eaddress = txtEAddress.Text.ToString();
+            eaddress = txtEAddress.Text;
         }
 
         private void txtEname_TextChanged(object sender, EventArgs e)
         {
-            ename = txtEName.Text.ToString();
+            ename = txtEName.Text;
         }
 
         /// <summary>
@@ -565,7 +565,7 @@ namespace BgTracker.NET
             }
             else
             {
-                pzip = txtPZip.Text.ToString();
+                pzip = txtPZip.Text;
             }
 
             string pphone;
@@ -577,7 +577,7 @@ namespace BgTracker.NET
             }
             else
             {
-                pphone = txtPPhone.Text.ToString();
+                pphone = txtPPhone.Text;
             }
 
             string dzip;
@@ -587,7 +587,7 @@ namespace BgTracker.NET
             }
             else
             {
-                dzip = txtDzip.Text.ToString();
+                dzip = txtDzip.Text;
             }
             
             string dphone;
@@ -597,7 +597,7 @@ namespace BgTracker.NET
             }
             else
             {
-                dphone = txtDphone.Text.ToString();
+                dphone = txtDphone.Text;
             }
 
             string dfax;
@@ -607,7 +607,7 @@ namespace BgTracker.NET
             }
             else
             {
-                dfax = txtDfax.Text.ToString();
+                dfax = txtDfax.Text;
             }
 
             string ezip;
@@ -617,7 +617,7 @@ namespace BgTracker.NET
             }
             else
             {
-                ezip = txtEzip.Text.ToString();
+                ezip = txtEzip.Text;
             }
            
             string ephone;
@@ -627,7 +627,7 @@ namespace BgTracker.NET
             }
             else
             {
-                ephone = txtEphone.Text.ToString();
+                ephone = txtEphone.Text;
             }
 
             string efax;
@@ -637,7 +637,7 @@ namespace BgTracker.NET
             }
             else
             {
-                efax = txtEfax.Text.ToString();
+                efax = txtEfax.Text;
             }
 
 
@@ -650,30 +650,30 @@ namespace BgTracker.NET
             // As in the reloads, the first combo entry is sent as an empty PatientID. With nothing
             // selected, SelectedItem is null and ToString throws before anything is saved.
             sqlCmd.Parameters.Add(new SqlCeParameter("PatientID", cbPatientID.SelectedIndex == 0 ? "" : cbPatientID.SelectedItem.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("PName", txtPname.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("PAddy", txtPAddress.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("PCity", txtPcity.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("PState", txtPState.Text.ToString()));
+            sqlCmd.Parameters.Add(new SqlCeParameter("PName", txtPname.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("PAddy", txtPAddress.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("PCity", txtPcity.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("PState", txtPState.Text));
             sqlCmd.Parameters.Add(new SqlCeParameter("PZip", pzip));
             sqlCmd.Parameters.Add(new SqlCeParameter("PPhone", pphone));
-            sqlCmd.Parameters.Add(new SqlCeParameter("PMeds", txtPMeds.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("PNotes", txtPnotes.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("DName", txtDname.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("DAddy", txtDaddress.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("DCity", txtDcity.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("DState", txtDstate.Text.ToString()));
+            sqlCmd.Parameters.Add(new SqlCeParameter("PMeds", txtPMeds.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("PNotes", txtPnotes.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("DName", txtDname.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("DAddy", txtDaddress.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("DCity", txtDcity.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("DState", txtDstate.Text));
             sqlCmd.Parameters.Add(new SqlCeParameter("DZip", dzip));
             sqlCmd.Parameters.Add(new SqlCeParameter("DPhone", dphone));
             sqlCmd.Parameters.Add(new SqlCeParameter("DFax", dfax));
-            sqlCmd.Parameters.Add(new SqlCeParameter("DNotes", txtDnotes.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("EName", txtEName.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("EAddy", txtEAddress.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("ECity", txtECity.Text.ToString()));
-            sqlCmd.Parameters.Add(new SqlCeParameter("EState", txtEState.Text.ToString()));
+            sqlCmd.Parameters.Add(new SqlCeParameter("DNotes", txtDnotes.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("EName", txtEName.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("EAddy", txtEAddress.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("ECity", txtECity.Text));
+            sqlCmd.Parameters.Add(new SqlCeParameter("EState", txtEState.Text));
             sqlCmd.Parameters.Add(new SqlCeParameter("EZip", ezip));
             sqlCmd.Parameters.Add(new SqlCeParameter("EPhone", ephone));
             sqlCmd.Parameters.Add(new SqlCeParameter("EFax", efax));
-            sqlCmd.Parameters.Add(new SqlCeParameter("ENotes", txtENotes.Text.ToString()));
+            sqlCmd.Parameters.Add(new SqlCeParameter("ENotes", txtENotes.Text));
 
 
             // Open sits outside the try, so a failure to open is not reported by the message boxes

@@ -94,7 +94,7 @@ namespace BgTracker.NET
             // DateTimePicker.Text is the value as the picker displays it under its Format setting.
             // The stored date therefore follows that format and the current culture, not a fixed
             // layout.
-            IPDateIns = dtpDateIPIns.Text.ToString();
+            IPDateIns = dtpDateIPIns.Text;
             if (IPDateIns == null)
             {
                 IPDateIns = "";
@@ -103,7 +103,7 @@ namespace BgTracker.NET
 
         private void dtpTimeIPIns_ValueChanged(object sender, EventArgs e)
         {
-            IPTimeIns = dtpTimeIPIns.Text.ToString();
+            IPTimeIns = dtpTimeIPIns.Text;
             if (IPTimeIns == null)
             {
                 IPTimeIns = "";
@@ -116,7 +116,7 @@ namespace BgTracker.NET
         /// </summary>
         private void txtReadingIPIns_TextChanged(object sender, EventArgs e)
         {
-            IPReadIns = txtReadingIPIns.Text.ToString();
+            IPReadIns = txtReadingIPIns.Text;
             if (IPReadIns == null)
             {
                 IPReadIns = "";
@@ -127,7 +127,7 @@ namespace BgTracker.NET
         {
             // This reads Text rather than SelectedItem. With an editable combo box, a typed value
             // that is not in the list is still captured.
-            IPEventIns = cbEventIPIns.Text.ToString();
+            IPEventIns = cbEventIPIns.Text;
             if (IPEventIns == null)
             {
                 IPEventIns = "";
@@ -136,7 +136,7 @@ namespace BgTracker.NET
 
         private void txtBasalRateIPIns_TextChanged(object sender, EventArgs e)
         {
-            IPBasalIns = txtBasalRateIPIns.Text.ToString();
+            IPBasalIns = txtBasalRateIPIns.Text;
             if (IPBasalIns == null)
             {
                 IPBasalIns = "";
@@ -145,7 +145,7 @@ namespace BgTracker.NET
 
         private void txtCarbsIPIns_TextChanged(object sender, EventArgs e)
         {
-            IPCarbsIns = txtCarbsIPIns.Text.ToString();
+            IPCarbsIns = txtCarbsIPIns.Text;
             if (IPCarbsIns == null)
             {
                 IPCarbsIns = "";
@@ -154,7 +154,7 @@ namespace BgTracker.NET
 
         private void txtMealBolusIPIns_TextChanged(object sender, EventArgs e)
         {
-            IPMealBolusIns = txtMealBolusIPIns.Text.ToString();
+            IPMealBolusIns = txtMealBolusIPIns.Text;
             if (IPMealBolusIns == null)
             {
                 IPMealBolusIns = "";
@@ -163,7 +163,7 @@ namespace BgTracker.NET
 
         private void txtHiBGBolusIPIns_TextChanged(object sender, EventArgs e)
         {
-            IPHiBgIns = txtHiBGBolusIPIns.Text.ToString();
+            IPHiBgIns = txtHiBGBolusIPIns.Text;
             if (IPHiBgIns == null)
             {
                 IPHiBgIns = "";
@@ -172,7 +172,7 @@ namespace BgTracker.NET
 
         private void txtNotesIPIns_TextChanged(object sender, EventArgs e)
         {
-            IPNotesIns = txtNotesIPIns.Text.ToString();
+            IPNotesIns = txtNotesIPIns.Text;
             if (IPNotesIns == null)
             {
                 IPNotesIns = "";
@@ -238,7 +238,7 @@ namespace BgTracker.NET
         private void dtpBGDateEdit_ValueChanged(object sender, EventArgs e)
         {
             // Stores the picker's displayed text, so the format matches whatever the picker shows.
-            BGDateEdit = dtpBGDateEdit.Text.ToString();
+            BGDateEdit = dtpBGDateEdit.Text;
             if (BGDateEdit == null)
             {
                 BGDateEdit = "";
@@ -247,7 +247,7 @@ namespace BgTracker.NET
 
         private void dtpBGTimeEdit_ValueChanged(object sender, EventArgs e)
         {
-            BGTimeEdit = dtpBGTimeEdit.Text.ToString();
+            BGTimeEdit = dtpBGTimeEdit.Text;
             if (BGTimeEdit == null)
             {
                 BGTimeEdit = "";
@@ -256,7 +256,7 @@ namespace BgTracker.NET
 
         private void txtBGReadingEdit_TextChanged(object sender, EventArgs e)
         {
-            BGReadingEdit = txtBGReadingEdit.Text.ToString();
+            BGReadingEdit = txtBGReadingEdit.Text;
             if (BGReadingEdit == null)
             {
                 BGReadingEdit = "";
@@ -287,7 +287,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits1Edit_TextChanged(object sender, EventArgs e)
         {
-            BGUnits1Edit = txtBGUnits1Edit.Text.ToString();
+            BGUnits1Edit = txtBGUnits1Edit.Text;
             if (BGUnits1Edit == null)
             {
                 BGUnits1Edit = "";
@@ -305,7 +305,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits2Edit_TextChanged(object sender, EventArgs e)
         {
-            BGUnits2Edit = txtBGUnits2Edit.Text.ToString();
+            BGUnits2Edit = txtBGUnits2Edit.Text;
             if (BGUnits2Edit == null)
             {
                 BGUnits2Edit = "";
@@ -323,7 +323,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits3Edit_TextChanged(object sender, EventArgs e)
         {
-            BGUnits3Edit = txtBGUnits3Edit.Text.ToString();
+            BGUnits3Edit = txtBGUnits3Edit.Text;
             if (BGUnits3Edit == null)
             {
                 BGUnits3Edit = "";
@@ -341,7 +341,7 @@ namespace BgTracker.NET
 
         private void txtBGUnits4Edit_TextChanged(object sender, EventArgs e)
         {
-            BGUnits4Edit = txtBGUnits4Edit.Text.ToString();
+            BGUnits4Edit = txtBGUnits4Edit.Text;
             if (BGUnits4Edit == null)
             {
                 BGUnits4Edit = "";
@@ -350,7 +350,7 @@ namespace BgTracker.NET
 
         private void txtBGNotesEdit_TextChanged(object sender, EventArgs e)
         {
-            BGNotesEdit = txtBGNotesEdit.Text.ToString();
+            BGNotesEdit = txtBGNotesEdit.Text;
             if (BGNotesEdit == null)
             {
                 BGNotesEdit = "";
@@ -426,7 +426,7 @@ namespace BgTracker.NET
         private void dtpBPDateEdit_ValueChanged(object sender, EventArgs e)
         {
             // The date is stored as the picker's formatted text, as in the other panels.
-            BPDateEdit = dtpBPDateEdit.Text.ToString();
+            BPDateEdit = dtpBPDateEdit.Text;
             if (BPDateEdit == null)
             {
                 BPDateEdit = "";
@@ -435,7 +435,7 @@ namespace BgTracker.NET
 
         private void dtpBPTimeEdit_ValueChanged(object sender, EventArgs e)
         {
-            BPTimeEdit = dtpBPTimeEdit.Text.ToString();
+            BPTimeEdit = dtpBPTimeEdit.Text;
             if (BPTimeEdit == null)
             {
                 BPTimeEdit = "";
@@ -446,7 +446,7 @@ namespace BgTracker.NET
         {
             // Systolic and diastolic are taken as raw text. Any conversion to numbers happens in
             // the database when the statement runs.
-            BPSysEdit = txtBPSysEdit.Text.ToString();
+            BPSysEdit = txtBPSysEdit.Text;
             if (BPSysEdit == null)
             {
                 BPSysEdit = "";
@@ -455,7 +455,7 @@ namespace BgTracker.NET
 
         private void txtBPDiaEdit_TextChanged(object sender, EventArgs e)
         {
-            BPDiaEdit = txtBPDiaEdit.Text.ToString();
+            BPDiaEdit = txtBPDiaEdit.Text;
             if (BPDiaEdit == null)
             {
                 BPDiaEdit = "";
@@ -464,7 +464,7 @@ namespace BgTracker.NET
 
         private void txtBPNotesEdit_TextChanged(object sender, EventArgs e)
         {
-            BPNotesEdit = txtBPNotesEdit.Text.ToString();
+            BPNotesEdit = txtBPNotesEdit.Text;
             if (BPNotesEdit == null)
             {
                 BPNotesEdit = "";
@@ -522,7 +522,7 @@ namespace BgTracker.NET
 
         private void dtpDateFoodEdit_ValueChanged(object sender, EventArgs e)
         {
-            FoodDateEdit = dtpDateFoodEdit.Text.ToString();
+            FoodDateEdit = dtpDateFoodEdit.Text;
             if (FoodDateEdit == null)
             {
                 FoodDateEdit = "";
@@ -531,7 +531,7 @@ namespace BgTracker.NET
 
         private void dtpTimeFoodEdit_ValueChanged(object sender, EventArgs e)
         {
-            FoodTimeEdit = dtpTimeFoodEdit.Text.ToString();
+            FoodTimeEdit = dtpTimeFoodEdit.Text;
             if (FoodTimeEdit == null)
             {
                 FoodTimeEdit = "";
@@ -541,7 +541,7 @@ namespace BgTracker.NET
         private void cbMealFoodEdit_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Reads Text, so a meal typed into an editable combo box is stored as typed.
-            FoodMealEdit = cbMealFoodEdit.Text.ToString();
+            FoodMealEdit = cbMealFoodEdit.Text;
             if (FoodMealEdit == null)
             {
                 FoodMealEdit = "";
@@ -550,7 +550,7 @@ namespace BgTracker.NET
 
         private void txtBreadExFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodBrExEdit = txtBreadExFoodEdit.Text.ToString();
+            FoodBrExEdit = txtBreadExFoodEdit.Text;
             if (FoodBrExEdit == null)
             {
                 FoodBrExEdit = "";
@@ -559,7 +559,7 @@ namespace BgTracker.NET
 
         private void txtMeatExFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodMeatExEdit = txtMeatExFoodEdit.Text.ToString();
+            FoodMeatExEdit = txtMeatExFoodEdit.Text;
             if (FoodMeatExEdit == null)
             {
                 FoodMeatExEdit = "";
@@ -568,7 +568,7 @@ namespace BgTracker.NET
 
         private void txtVegExFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodVegExEdit = txtVegExFoodEdit.Text.ToString();
+            FoodVegExEdit = txtVegExFoodEdit.Text;
             if (FoodVegExEdit == null)
             {
                 FoodVegExEdit = "";
@@ -577,7 +577,7 @@ namespace BgTracker.NET
 
         private void txtFruitExFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodFruitExEdit = txtFruitExFoodEdit.Text.ToString();
+            FoodFruitExEdit = txtFruitExFoodEdit.Text;
             if (FoodFruitExEdit == null)
             {
                 FoodFruitExEdit = "";
@@ -586,7 +586,7 @@ namespace BgTracker.NET
 
         private void txtMilkExFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodMilkExEdit = txtMilkExFoodEdit.Text.ToString();
+            FoodMilkExEdit = txtMilkExFoodEdit.Text;
             if (FoodMilkExEdit == null)
             {
                 FoodMilkExEdit = "";
@@ -595,7 +595,7 @@ namespace BgTracker.NET
 
         private void txtFatExFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodFatExEdit = txtFatExFoodEdit.Text.ToString();
+            FoodFatExEdit = txtFatExFoodEdit.Text;
             if (FoodFatExEdit == null)
             {
                 FoodFatExEdit = "";
@@ -604,7 +604,7 @@ namespace BgTracker.NET
 
         private void txtCaloriesFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodCaloriesEdit = txtCaloriesFoodEdit.Text.ToString();
+            FoodCaloriesEdit = txtCaloriesFoodEdit.Text;
             if (FoodCaloriesEdit == null)
             {
                 FoodCaloriesEdit = "";
@@ -613,7 +613,7 @@ namespace BgTracker.NET
 
         private void txtProteinFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodProteinEdit = txtProteinFoodEdit.Text.ToString();
+            FoodProteinEdit = txtProteinFoodEdit.Text;
             if (FoodProteinEdit == null)
             {
                 FoodProteinEdit = "";
@@ -622,7 +622,7 @@ namespace BgTracker.NET
 
         private void txtCarbsFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodCarbsEdit = txtCarbsFoodEdit.Text.ToString();
+            FoodCarbsEdit = txtCarbsFoodEdit.Text;
             if (FoodCarbsEdit == null)
             {
                 FoodCarbsEdit = "";
@@ -631,7 +631,7 @@ namespace BgTracker.NET
 
         private void txtFatFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodFatEdit = txtFatFoodEdit.Text.ToString();
+            FoodFatEdit = txtFatFoodEdit.Text;
             if (FoodFatEdit == null)
             {
                 FoodFatEdit = "";
@@ -640,7 +640,7 @@ namespace BgTracker.NET
 
         private void txtNotesFoodEdit_TextChanged(object sender, EventArgs e)
         {
-            FoodNotesEdit = txtNotesFoodEdit.Text.ToString();
+            FoodNotesEdit = txtNotesFoodEdit.Text;
             if (FoodNotesEdit == null)
             {
                 FoodNotesEdit = "";
@@ -714,7 +714,7 @@ namespace BgTracker.NET
         private void dtpDateIPEdit_ValueChanged(object sender, EventArgs e)
         {
             // The pump date is stored as the picker's displayed text.
-            IPDateEdit = dtpDateIPEdit.Text.ToString();
+            IPDateEdit = dtpDateIPEdit.Text;
             if (IPDateEdit == null)
             {
                 IPDateEdit = "";
@@ -723,7 +723,7 @@ namespace BgTracker.NET
 
         private void dtpTimeIPEdit_ValueChanged(object sender, EventArgs e)
         {
-            IPTimeEdit = dtpTimeIPEdit.Text.ToString();
+            IPTimeEdit = dtpTimeIPEdit.Text;
             if (IPTimeEdit == null)
             {
                 IPTimeEdit = "";
@@ -732,7 +732,7 @@ namespace BgTracker.NET
 
         private void txtReadingIPEdit_TextChanged(object sender, EventArgs e)
         {
-            IPReadEdit = txtReadingIPEdit.Text.ToString();
+            IPReadEdit = txtReadingIPEdit.Text;
             if (IPReadEdit == null)
             {
                 IPReadEdit = "";
@@ -752,7 +752,7 @@ namespace BgTracker.NET
 
         private void txtBasalRateIPEdit_TextChanged(object sender, EventArgs e)
         {
-            IPBasalEdit = txtBasalRateIPEdit.Text.ToString();
+            IPBasalEdit = txtBasalRateIPEdit.Text;
             if (IPBasalEdit == null)
             {
                 IPBasalEdit = "";
@@ -761,7 +761,7 @@ namespace BgTracker.NET
 
         private void txtCarbsIPEdit_TextChanged(object sender, EventArgs e)
         {
-            IPCarbsEdit = txtCarbsIPEdit.Text.ToString();
+            IPCarbsEdit = txtCarbsIPEdit.Text;
             if (IPCarbsEdit == null)
             {
                 IPCarbsEdit = "";
@@ -770,7 +770,7 @@ namespace BgTracker.NET
 
         private void txtMealBolusIPEdit_TextChanged(object sender, EventArgs e)
         {
-            IPMealBolusEdit = txtMealBolusIPEdit.Text.ToString();
+            IPMealBolusEdit = txtMealBolusIPEdit.Text;
             if (IPMealBolusEdit == null)
             {
                 IPMealBolusEdit = "";
@@ -779,7 +779,7 @@ namespace BgTracker.NET
 
         private void txtHiBGBolusIPEdit_TextChanged(object sender, EventArgs e)
         {
-            IPHiBgEdit = txtHiBGBolusIPEdit.Text.ToString();
+            IPHiBgEdit = txtHiBGBolusIPEdit.Text;
             if (IPHiBgEdit == null)
             {
                 IPHiBgEdit = "";
@@ -788,7 +788,7 @@ namespace BgTracker.NET
 
         private void txtNotesIPEdit_TextChanged(object sender, EventArgs e)
         {
-            IPNotesEdit = txtNotesIPEdit.Text.ToString();
+            IPNotesEdit = txtNotesIPEdit.Text;
             if (IPNotesEdit == null)
             {
                 IPNotesEdit = "";

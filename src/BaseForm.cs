@@ -494,32 +494,32 @@ namespace BgTracker.NET
         /// </summary>
         private void txtHighBG_TextChanged(object sender, System.EventArgs e)
         {
-            highBG = txtHighBG.Text.ToString();
+            highBG = txtHighBG.Text;
         }
 
         private void txtLowBG_TextChanged(object sender, System.EventArgs e)
         {
-            LowBG = txtLowBG.Text.ToString();
+            LowBG = txtLowBG.Text;
         }
 
         private void txtHighSyst_TextChanged(object sender, System.EventArgs e)
         {
-            HighSystolic = txtHighSyst.Text.ToString();
+            HighSystolic = txtHighSyst.Text;
         }
 
         private void txtLowSyst_TextChanged(object sender, System.EventArgs e)
         {
-            LowSystolic = txtLowSyst.Text.ToString();
+            LowSystolic = txtLowSyst.Text;
         }
 
         private void txtHighDia_TextChanged(object sender, System.EventArgs e)
         {
-            HighDiastolic = txtHighDia.Text.ToString();
+            HighDiastolic = txtHighDia.Text;
         }
 
         private void txtLowDia_TextChanged(object sender, System.EventArgs e)
         {
-            LowDiastolic = txtLowDia.Text.ToString();
+            LowDiastolic = txtLowDia.Text;
         }
 
         private void cbMeasurement_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -41,27 +41,27 @@ namespace BgTracker.NET
         private void txtPatientID_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
         {
             txtPatientID.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-            patientID = txtPatientID.Text.ToString();
+            patientID = txtPatientID.Text;
         }
 
         private void txtPname_TextChanged(object sender, EventArgs e)
         {
-            pname = txtPname.Text.ToString();
+            pname = txtPname.Text;
         }
 
         private void txtPAddress_TextChanged(object sender, EventArgs e)
         {
-            paddress = txtPAddress.Text.ToString();
+            paddress = txtPAddress.Text;
         }
 
         private void txtPcity_TextChanged(object sender, EventArgs e)
         {
-            pcity = txtPcity.Text.ToString();
+            pcity = txtPcity.Text;
         }
 
         private void txtPState_TextChanged(object sender, EventArgs e)
         {
-            pstate = txtPState.Text.ToString();
+            pstate = txtPState.Text;
         }
 
         private void txtPZip_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -76,32 +76,32 @@ namespace BgTracker.NET
 
         private void txtPMeds_TextChanged(object sender, EventArgs e)
         {
-            pmeds = txtPMeds.Text.ToString();
+            pmeds = txtPMeds.Text;
         }
 
         private void txtPnotes_TextChanged(object sender, EventArgs e)
         {
-            pnotes = txtPnotes.Text.ToString();
+            pnotes = txtPnotes.Text;
         }
 
         private void txtDname_TextChanged(object sender, EventArgs e)
         {
-            dname = txtDname.Text.ToString();
+            dname = txtDname.Text;
         }
 
         private void txtDaddress_TextChanged(object sender, EventArgs e)
         {
-            daddress = txtDaddress.Text.ToString();
+            daddress = txtDaddress.Text;
         }
 
         private void txtDcity_TextChanged(object sender, EventArgs e)
         {
-            dcity = txtDcity.Text.ToString();
+            dcity = txtDcity.Text;
         }
 
         private void txtDstate_TextChanged(object sender, EventArgs e)
         {
-            dstate = txtDstate.Text.ToString();
+            dstate = txtDstate.Text;
         }
 
         private void txtDzip_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -121,27 +121,27 @@ namespace BgTracker.NET
 
         private void txtDnotes_TextChanged(object sender, EventArgs e)
         {
-            dnotes = txtDnotes.Text.ToString();
+            dnotes = txtDnotes.Text;
         }
 
         private void txtEname_TextChanged(object sender, EventArgs e)
         {
-            ename = txtEname.Text.ToString();
+            ename = txtEname.Text;
         }
 
         private void txtEaddress_TextChanged(object sender, EventArgs e)
         {
-            eaddress = txtEaddress.Text.ToString();
+            eaddress = txtEaddress.Text;
         }
 
         private void txtEcity_TextChanged(object sender, EventArgs e)
         {
-            ecity = txtEcity.Text.ToString();
+            ecity = txtEcity.Text;
         }
 
         private void txtEstate_TextChanged(object sender, EventArgs e)
         {
-            estate = txtEstate.Text.ToString();
+            estate = txtEstate.Text;
         }
 
         private void txtEzip_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
@@ -161,7 +161,7 @@ namespace BgTracker.NET
 
         private void txtEnotes_TextChanged(object sender, EventArgs e)
         {
-            enotes = txtEnotes.Text.ToString();
+            enotes = txtEnotes.Text;
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    pzip = txtPZip.Text.ToString();
+                    pzip = txtPZip.Text;
                 }
                 if (txtPPhone.Text == "(   )    -")
                 {
@@ -269,7 +269,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    pphone = txtPPhone.Text.ToString();
+                    pphone = txtPPhone.Text;
                 }
                 if (txtDzip.Text == "     -")
                 {
@@ -277,7 +277,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    dzip = txtDzip.Text.ToString();
+                    dzip = txtDzip.Text;
                 }
                 if (txtDphone.Text == "(   )    -")
                 {
@@ -285,7 +285,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    dphone = txtDphone.Text.ToString();
+                    dphone = txtDphone.Text;
                 }
                 if (txtDfax.Text == "(   )    -")
                 {
@@ -293,7 +293,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    dfax = txtDfax.Text.ToString();
+                    dfax = txtDfax.Text;
                 }
                 if(txtEzip.Text == "     -")
                 {
@@ -301,7 +301,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    ezip = txtEzip.Text.ToString();
+                    ezip = txtEzip.Text;
                 }
                 if (txtEphone.Text == "(   )    -")
                 {
@@ -309,7 +309,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    ephone = txtEphone.Text.ToString();
+                    ephone = txtEphone.Text;
                 }
                 if (txtEfax.Text == "(   )    -")
                 {
@@ -317,7 +317,7 @@ namespace BgTracker.NET
                 }
                 else
                 {
-                    efax = txtEfax.Text.ToString();
+                    efax = txtEfax.Text;
                 }
                 // This reads the "ConnectionString" entry from the application config. If the
                 // entry is absent, the indexer returns null and this line throws.
@@ -328,7 +328,7 @@ namespace BgTracker.NET
                 SqlCeCommand cmd = new SqlCeCommand(sql, conn);
 
                 // The ID is stored as displayed, literals included, for example "123-45-6789".
-                cmd.Parameters.Add(new SqlCeParameter("PatientID", txtPatientID.Text.ToString()));
+                cmd.Parameters.Add(new SqlCeParameter("PatientID", txtPatientID.Text));
                 cmd.Parameters.Add(new SqlCeParameter("PName", pname));
                 cmd.Parameters.Add(new SqlCeParameter("PAddy", paddress));
                 cmd.Parameters.Add(new SqlCeParameter("PCity", pcity));
