@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using System.Linq;
-using System.Data;
 using System.Data.SqlServerCe;
 using System.Configuration;
 

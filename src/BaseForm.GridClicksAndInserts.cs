@@ -3,8 +3,6 @@ using System.Configuration;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Drawing;
-using System.Data.OleDb;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace BgTracker.NET

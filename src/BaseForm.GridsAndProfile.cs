@@ -1,8 +1,6 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.Data.Common;
-using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 

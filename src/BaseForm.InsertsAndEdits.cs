@@ -1,8 +1,5 @@
 using System;
-using System.Resources;
 using System.Configuration;
-using System.Drawing;
-using System.Drawing.Imaging;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 

@@ -6,7 +6,6 @@ namespace BgTracker.NET
     using System.Drawing;
     using System.Data.SqlServerCe;
     using System.Configuration;
-    using WinForms = System.Windows.Forms;
 
     public partial class BaseForm : System.Windows.Forms.Form
     {
